@@ -1,0 +1,6 @@
+namespace TalroNor.Controls
+{
+    public partial class TripleTabBarControl
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Core.Models.Contentful.BaseTypes
+{
+    public class SpaceDTO
+    {
+        public LinkSysDTO Sys { get; set; }
+    }
+}
