@@ -80,10 +80,9 @@ namespace __XamlGeneratedCode__ {
             private object FindResource(string key) {
                 if (parentValues != null) {
                     foreach (object parent in parentValues) {
-                        // A provider whose resources were never created is skipped rather than
-                        // queried, so reading Resources here does not create an empty dictionary
-                        // as a side effect.
-                        if (parent is global::Microsoft.Maui.Controls.IResourcesProvider provider && provider.IsResourcesCreated && provider.Resources.TryGetValue(key, out object providerValue))
+                        // An element's own resources are searched too (reading them creates an
+                        // empty dictionary on an element that had none).
+                        if (parent is global::Microsoft.Maui.Controls.VisualElement provider && provider.Resources.TryGetValue(key, out object providerValue))
                             return providerValue;
                         if (parent is global::Microsoft.Maui.Controls.ResourceDictionary dictionary && dictionary.TryGetValue(key, out object dictionaryValue))
                             return dictionaryValue;
