@@ -8,13 +8,14 @@ using Kit = InputKit.Shared.Controls;
 
 namespace TalroNor.Host;
 
-public sealed class AppHost
+public sealed class AppHost : IDisposable
 {
     public const string Help = "commands: type N <text> | tap N | go <route> | link <url> | back | quit";
 
     static readonly TimeSpan SettleTimeout = TimeSpan.FromSeconds(30);
     static readonly MethodInfo SendTapped = typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic);
     static readonly MethodInfo SendLoaded = typeof(VisualElement).GetMethod("SendLoaded", BindingFlags.Instance | BindingFlags.NonPublic, System.Type.EmptyTypes);
+    static readonly MethodInfo ClearRoutes = typeof(Routing).GetMethod("Clear", BindingFlags.Static | BindingFlags.NonPublic);
 
     readonly UiThread ui;
     readonly List<(Element Target, View Owner)> items = new();
@@ -35,14 +36,24 @@ public sealed class AppHost
     /// <summary>The page on top: a pushed or modal page, else the shell's current one.</summary>
     public Page CurrentPage => ui.Run(() => Shell.Current?.CurrentPage ?? Window.Page);
 
-    /// <summary>Installs the platform stand-in (once per process), builds the app and opens its window.</summary>
+    /// <summary>
+    /// Installs the platform stand-in (once per process), builds the app and opens its window. Called again
+    /// (after Dispose) it restarts the app: the routes the last start registered go, as with a new process.
+    /// </summary>
     public static AppHost Start()
     {
         var ui = Phone.Install(typeof(App).Assembly);
-        var host = ui.Run(() => new AppHost(ui));
+        var host = ui.Run(() =>
+        {
+            ClearRoutes.Invoke(null, null);
+            return new AppHost(ui);
+        });
         host.Settle();
         return host;
     }
+
+    /// <summary>Ends the app: its services (and what they hold open) are disposed.</summary>
+    public void Dispose() => ui.Run(MauiApp.Dispose);
 
     /// <summary>Runs one command line and returns what the screen shows after it (or why it was refused).</summary>
     public string Execute(string line)

@@ -20,7 +20,7 @@ public class ConverterTests(AppFixture app)
         Phone.UiThread.Run(() =>
         {
             var choice = new Choice();
-            var converter = (IValueConverter)Application.Current.Resources["EnumToBoolConverter"];
+            var converter = (IValueConverter)app.Host.App.Resources["EnumToBoolConverter"];
             var monday = new RadioButton { BindingContext = choice };
             var friday = new RadioButton { BindingContext = choice };
             monday.SetBinding(RadioButton.IsCheckedProperty, new Binding(nameof(Choice.Day), BindingMode.TwoWay, converter, DayOfWeek.Monday));
