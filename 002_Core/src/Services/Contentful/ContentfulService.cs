@@ -135,7 +135,7 @@ public class ContentfulService : IContentfulService {
             JToken? result = json.SelectToken(tokenName);
             if(result == null) return string.Empty;
             // Formatting.None keeps JSON form, so a string value comes back quoted.
-            return (result ?? string.Empty).ToString(Formatting.None);
+            return (result ?? string.Empty).ToString(Newtonsoft.Json.Formatting.None);
         } catch (Exception) {
             return string.Empty;
         }

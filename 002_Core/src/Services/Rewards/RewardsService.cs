@@ -107,7 +107,7 @@ namespace Core.Services.Rewards
                 Amount = amount,
                 Type = "CONSUMER"
             };
-            return await PostAsync<GivePointsDTO, int>(Endpoints.RedeemPoints(paxId), givePointsDto, headers: null, queryString: null, true);
+            return await PostAsync<GivePointsDTO, int>(Endpoints.RedeemPoints(paxId), givePointsDto, null, null, true);
         }
 
         public async Task<ActivityHeadersResponseDTO> ActivityHeaders(string paxid, string dateStart, string dateEnd, int? page = null, int? size = null)
@@ -401,7 +401,7 @@ namespace Core.Services.Rewards
             }
             else
             {
-                return (item.Award.Amount == 0 && !category);
+                return (item.Award.Amount == 0 && !category && !isPartner);
             }
         }
 

@@ -1,0 +1,13 @@
+namespace Core.Enums;
+
+public enum AspireEntryStyle
+{
+    Bordered,
+    Outlined,
+    Underlined,
+    Dark,
+    Light,
+    PrimaryBlue,
+    Alternate,
+    TextLabelTemplate
+}

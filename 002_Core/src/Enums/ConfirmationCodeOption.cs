@@ -1,0 +1,7 @@
+namespace Core.Enums;
+
+public enum ConfirmationCodeOption
+{
+    Text,
+    Email
+}

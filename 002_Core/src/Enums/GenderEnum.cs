@@ -1,0 +1,8 @@
+namespace Core.Enums;
+
+public enum GenderEnum
+{
+    Female,
+    Male,
+    ChooseNotToSubmit
+}

@@ -1,0 +1,9 @@
+namespace Core.Enums;
+
+public enum RegisterPagesEnum
+{
+    AboutYou,
+    ContactInfo,
+    Password,
+    Sorry
+}

@@ -1,0 +1,6 @@
+namespace Core.Models.Common;
+
+public class PaxDTO
+{
+    public int PaxId { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace Core.Models.Specialist;
+
+public class SearchDTO
+{
+    public List<ResultDTO> Results { get; set; }
+}
