@@ -2,24 +2,22 @@ using System.Globalization;
 
 namespace Core.Commons;
 
-/// <summary>
-/// Addresses of the REST API. BASE_URL comes from the setting TALRONOR_API_URL (absolute, ending "/"); each
-/// method returns a path relative to it, with its query string (values URL-encoded, null values left out).
-/// Paths given in the services' own code: authenticate/login, authenticate/logout, magic-link, otp-sms,
-/// users/gal-password-reset. The paths below, one per call:
-///   GET  pax/{paxId}/certificates?page=&amp;size=
-///   GET  points/divisor
-///   GET  pax/{paxId}/points/balance?withinDays=&amp;bucketDays=
-///   POST pax/{paxId}/points/redeem
-///   GET  pax/{paxId}/activity?dateStart=&amp;dateEnd=&amp;page=&amp;size=
-///   GET  specialists?latitude=&amp;longitude=&amp;skip=&amp;take=&amp;radius=&amp;specialty=&amp;doctorName=&amp;sortBy=&amp;cityStateOrZip=
-///   POST authenticate/social/{provider}
-///   POST authenticate/jwt?token=
-///   GET  authenticate/methods?email=&amp;requestType=
-///   POST magic-link/verify?token=&amp;methodId=&amp;requestType=
-///   POST otp-sms/verify?code=&amp;methodId=&amp;requestType=
-/// GeocodingGoogleMaps is absolute: {GEOCODING_API_URL}maps/api/geocode/json?address=&amp;key=
-/// </summary>
+// Addresses of the REST API. BASE_URL comes from the setting TALRONOR_API_URL (absolute, ending "/"); each
+// method returns a path relative to it, with its query string (values URL-encoded, null values left out).
+// Paths given in the services' own code: authenticate/login, authenticate/logout, magic-link, otp-sms,
+// users/gal-password-reset. The paths below, one per call:
+//   GET  pax/{paxId}/certificates?page=&size=
+//   GET  points/divisor
+//   GET  pax/{paxId}/points/balance?withinDays=&bucketDays=
+//   POST pax/{paxId}/points/redeem
+//   GET  pax/{paxId}/activity?dateStart=&dateEnd=&page=&size=
+//   GET  specialists?latitude=&longitude=&skip=&take=&radius=&specialty=&doctorName=&sortBy=&cityStateOrZip=
+//   POST authenticate/social/{provider}
+//   POST authenticate/jwt?token=
+//   GET  authenticate/methods?email=&requestType=
+//   POST magic-link/verify?token=&methodId=&requestType=
+//   POST otp-sms/verify?code=&methodId=&requestType=
+// GeocodingGoogleMaps is absolute: {GEOCODING_API_URL}maps/api/geocode/json?address=&key=
 public static class Endpoints
 {
     /// <summary>Empty while TALRONOR_API_URL is unset, so requests then fail as with no server.</summary>
