@@ -61,7 +61,7 @@ namespace Solnetra.Notification
 
 		// Metadata.xml XPath constructor reference: path="/package[@name='com.solnetra.notification']/class[@name='LocalNotificationReceiver']/constructor[@name='LocalNotificationReceiver' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public LocalNotificationReceiver () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LocalNotificationReceiver () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already present when this wrapper is being made for an existing Java
 			// instance; then no new Java object is created.

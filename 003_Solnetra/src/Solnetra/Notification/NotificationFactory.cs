@@ -47,7 +47,7 @@ namespace Solnetra.Notification {
 
 		// Metadata.xml XPath constructor reference: path="/package[@name='com.solnetra.notification']/class[@name='NotificationFactory']/constructor[@name='NotificationFactory' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NotificationFactory () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NotificationFactory () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle already set means this wrapper belongs to an existing Java object; no
 			// second one is created.

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Solnetra.Internal.Event {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.solnetra.internal.event']/interface[@name='Event']"
 	[global::Android.Runtime.Register ("com/solnetra/internal/event/Event", DoNotGenerateAcw=true)]
-	public partial interface IEvent : global::Java.Interop.IJavaPeerable {
+	public partial interface IEvent : IJavaObject, global::Java.Interop.IJavaPeerable {
 	}
 
 	[global::Android.Runtime.Register ("com/solnetra/internal/event/Event", DoNotGenerateAcw=true)]

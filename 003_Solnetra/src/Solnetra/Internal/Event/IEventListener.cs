@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Solnetra.Internal.Event {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.solnetra.internal.event']/interface[@name='EventListener']"
 	[global::Android.Runtime.Register ("com/solnetra/internal/event/EventListener", DoNotGenerateAcw=true)]
-	public partial interface IEventListener : global::Java.Interop.IJavaPeerable {
+	public partial interface IEventListener : IJavaObject, global::Java.Interop.IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solnetra.internal.event']/interface[@name='EventListener']/method[@name='onReceive' and count(parameter)=1 and parameter[1][@type='com.solnetra.internal.event.Event&lt;?&gt;']]"
 		[global::Android.Runtime.Register ("onReceive", "(Lcom/solnetra/internal/event/Event;)V", "GetOnReceive_Lcom_solnetra_internal_event_Event_Handler:Solnetra.Internal.Event.IEventListenerInvoker, EltaTra.DotNet.Android.Bindings")]
 		void OnReceive (global::Java.Lang.Object? p0);

@@ -104,7 +104,7 @@ namespace Solnetra.Internal.Utils {
 				// A null Throwable is passed to Java as a null reference. GC.KeepAlive in the
 				// finally block keeps p2 from being collected, which would release its handle
 				// while Java is still using it.
-				__args [2] = new global::Java.Interop.JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [2] = new global::Java.Interop.JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p2).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("debug.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
@@ -120,7 +120,7 @@ namespace Solnetra.Internal.Utils {
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
-				__args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("debug.(Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
@@ -166,7 +166,7 @@ namespace Solnetra.Internal.Utils {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_p1);
-				__args [2] = new global::Java.Interop.JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [2] = new global::Java.Interop.JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p2).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("error.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
@@ -182,7 +182,7 @@ namespace Solnetra.Internal.Utils {
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
-				__args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("error.(Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
@@ -195,7 +195,7 @@ namespace Solnetra.Internal.Utils {
 		{
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("exception.(Ljava/lang/Throwable;)V", __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -240,7 +240,7 @@ namespace Solnetra.Internal.Utils {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_p1);
-				__args [2] = new global::Java.Interop.JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [2] = new global::Java.Interop.JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p2).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("fatal.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
@@ -256,7 +256,7 @@ namespace Solnetra.Internal.Utils {
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
-				__args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("fatal.(Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
@@ -302,7 +302,7 @@ namespace Solnetra.Internal.Utils {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_p1);
-				__args [2] = new global::Java.Interop.JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [2] = new global::Java.Interop.JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p2).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("info.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
@@ -318,7 +318,7 @@ namespace Solnetra.Internal.Utils {
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
-				__args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("info.(Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
@@ -373,7 +373,7 @@ namespace Solnetra.Internal.Utils {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_p1);
-				__args [2] = new global::Java.Interop.JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [2] = new global::Java.Interop.JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p2).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("internal.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
@@ -389,7 +389,7 @@ namespace Solnetra.Internal.Utils {
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
-				__args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("internal.(Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
@@ -452,7 +452,7 @@ namespace Solnetra.Internal.Utils {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_p1);
-				__args [2] = new global::Java.Interop.JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [2] = new global::Java.Interop.JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p2).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("noise.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
@@ -468,7 +468,7 @@ namespace Solnetra.Internal.Utils {
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
-				__args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("noise.(Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
@@ -529,7 +529,7 @@ namespace Solnetra.Internal.Utils {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_p1);
-				__args [2] = new global::Java.Interop.JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [2] = new global::Java.Interop.JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p2).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("warn.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
@@ -545,7 +545,7 @@ namespace Solnetra.Internal.Utils {
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
-				__args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("warn.(Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);

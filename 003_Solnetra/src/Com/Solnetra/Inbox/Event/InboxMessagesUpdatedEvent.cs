@@ -77,7 +77,7 @@ namespace Com.Solnetra.Inbox.Event
             return JavaCollection<IInboxMessage>.ToLocalJniHandle (self.MessagesAdded);
         }
 
-        public virtual ICollection<IInboxMessage> MessagesAdded {
+        public virtual unsafe ICollection<IInboxMessage> MessagesAdded {
             [Register ("getMessagesAdded", "()Ljava/util/Collection;", "GetGetMessagesAddedHandler")]
             get {
                 var result = _members.InstanceMethods.InvokeVirtualObjectMethod ("getMessagesAdded.()Ljava/util/Collection;", this, null);
@@ -104,7 +104,7 @@ namespace Com.Solnetra.Inbox.Event
         /// <summary>
         /// Holds only the identifiers of removed messages, as strings, not message objects.
         /// </summary>
-        public virtual ICollection<string> MessagesDeleted {
+        public virtual unsafe ICollection<string> MessagesDeleted {
             [Register ("getMessagesDeleted", "()Ljava/util/Collection;", "GetGetMessagesDeletedHandler")]
             get {
                 var result = _members.InstanceMethods.InvokeVirtualObjectMethod ("getMessagesDeleted.()Ljava/util/Collection;", this, null);
@@ -125,7 +125,7 @@ namespace Com.Solnetra.Inbox.Event
             return JavaCollection<IInboxMessage>.ToLocalJniHandle (self.MessagesUpdated);
         }
 
-        public virtual ICollection<IInboxMessage> MessagesUpdated {
+        public virtual unsafe ICollection<IInboxMessage> MessagesUpdated {
             [Register ("getMessagesUpdated", "()Ljava/util/Collection;", "GetGetMessagesUpdatedHandler")]
             get {
                 var result = _members.InstanceMethods.InvokeVirtualObjectMethod ("getMessagesUpdated.()Ljava/util/Collection;", this, null);

@@ -102,7 +102,7 @@ namespace Com.Solnetra.Inbox.UI.Model.Repository
 					// signature "(Ljava/lang/Throwable;)V".
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null error passes a zero handle, so the Java constructor receives null.
-					__args [0] = new JniArgumentValue ((error == null) ? IntPtr.Zero : ((global::Java.Lang.Object) error).Handle);
+					__args [0] = new JniArgumentValue ((error == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) error).Handle);
 					// Allocates the Java object for the runtime type of this, which lets the same
 					// path serve when the peer type differs from the bound Java class.
 					var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Throwable;)V", this.GetType (), __args);
