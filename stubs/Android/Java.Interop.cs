@@ -40,9 +40,6 @@ namespace Java.Interop {
 
 	public enum JniObjectReferenceType {
 		Invalid,
-		Local,
-		Global,
-		WeakGlobal,
 	}
 
 	public struct JniObjectReference {
@@ -66,9 +63,7 @@ namespace Java.Interop {
 	}
 
 	public sealed class JniType {
-		public string Name { get; }
-
-		internal JniType (string name) { Name = name; }
+		internal JniType () { }
 
 		// No JVM: the class is never loaded, so its reference is null.
 		public JniObjectReference PeerReference => default;
@@ -79,7 +74,7 @@ namespace Java.Interop {
 		{
 			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
-			JniPeerType = new JniType (jniPeerTypeName);
+			JniPeerType = new JniType ();
 			InstanceMethods = new JniInstanceMethods (this);
 			StaticMethods = new JniStaticMethods (this);
 			InstanceFields = new JniInstanceFields (this);
@@ -99,32 +94,26 @@ namespace Java.Interop {
 
 			internal JniInstanceMethods (JniPeerMembers members) { this.members = members; }
 
-			JniObjectReference Object (string encodedMember)
+			T Call<T> (string encodedMember) where T : struct
 			{
 				JniHost.Record (members.JniPeerTypeName, encodedMember);
 				return default;
 			}
 
-			T Value<T> (string encodedMember) where T : struct
-			{
-				JniHost.Record (members.JniPeerTypeName, encodedMember);
-				return default;
-			}
-
-			public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters) => Object (constructorSignature);
+			public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters) => Call<JniObjectReference> (constructorSignature);
 			public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }
 
-			public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Object (encodedMember);
-			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Object (encodedMember);
-			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Object (encodedMember);
-			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Object (encodedMember);
-			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Object (encodedMember);
-			public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Value<bool> (encodedMember);
-			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Value<bool> (encodedMember);
-			public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Value<bool> (encodedMember);
-			public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Value<int> (encodedMember);
-			public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Value<int> (encodedMember);
-			public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Value<long> (encodedMember);
+			public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniHost.Record (members.JniPeerTypeName, encodedMember);
+			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniHost.Record (members.JniPeerTypeName, encodedMember);
+			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<JniObjectReference> (encodedMember);
+			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<JniObjectReference> (encodedMember);
+			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<JniObjectReference> (encodedMember);
+			public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<bool> (encodedMember);
+			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<bool> (encodedMember);
+			public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<bool> (encodedMember);
+			public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<int> (encodedMember);
+			public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<int> (encodedMember);
+			public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<long> (encodedMember);
 		}
 
 		public sealed unsafe class JniStaticMethods {
@@ -197,7 +186,7 @@ namespace Java.Interop {
 		{
 			if (implementor?.Target is not TImplementor impl) {
 				impl = creator ();
-				implementor = new WeakReference (impl, true);
+				implementor = new WeakReference (impl);
 				setListener (impl);
 			}
 			add (impl);
@@ -223,8 +212,6 @@ namespace Java.Interop {
 
 		public static void RegisterPackages (string[] packages, Converter<string, Type?>[] lookups)
 		{
-			if (packages.Length != lookups.Length)
-				throw new ArgumentException ("packages and lookups differ in length");
 			lock (TypeManager.packages)
 				for (int i = 0; i < packages.Length; i++)
 					TypeManager.packages [packages [i]] = lookups [i];
@@ -249,8 +236,9 @@ namespace Java.Interop {
 				string entry = mappings [mid];
 				string javaName = entry.Substring (0, entry.IndexOf (':'));
 				int c = string.CompareOrdinal (javaName, javaType);
+				// The tables write a nested type as "Outer/Inner"; reflection names it "Outer+Inner".
 				if (c == 0)
-					return entry.Substring (javaName.Length + 1);
+					return entry.Substring (javaName.Length + 1).Replace ('/', '+');
 				if (c < 0)
 					lo = mid + 1;
 				else

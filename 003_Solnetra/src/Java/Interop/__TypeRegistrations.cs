@@ -146,6 +146,7 @@ namespace Java.Interop
 					"com/solnetra/GDPRManager:Solnetra.GDPRManager",
 					"com/solnetra/NetworkReceiver:Solnetra.NetworkReceiver",
 					"com/solnetra/NotificationUpdateReceiver:Solnetra.NotificationUpdateReceiver",
+					"com/solnetra/RegisterForPushNotificationsResultData:Solnetra.RegisterForPushNotificationsResultData",
 					"com/solnetra/Solnetra:Solnetra.PushNotificationsManager",
 					"com/solnetra/SolnetraInitProvider:Solnetra.SolnetraInitProvider",
 					"com/solnetra/SolnetraInitializer:Solnetra.SolnetraInitializer",
@@ -153,7 +154,6 @@ namespace Java.Interop
 					"com/solnetra/SolnetraPlatform:Solnetra.SolnetraPlatform",
 					"com/solnetra/SolnetraSharedDataProvider:Solnetra.SolnetraSharedDataProvider",
 					"com/solnetra/SolnetraWorkManagerHelper:Solnetra.SolnetraWorkManagerHelper",
-					"com/solnetra/RegisterForPushNotificationsResultData:Solnetra.RegisterForPushNotificationsResultData",
 				};
 			}
 			return Lookup (package_com_solnetra_mappings, klass);
@@ -166,12 +166,12 @@ namespace Java.Interop
 					"com/solnetra/exception/GetTagsException:Solnetra.Exception.GetTagsException",
 					"com/solnetra/exception/MergeUserException:Solnetra.Exception.MergeUserException",
 					"com/solnetra/exception/PostEventException:Solnetra.Exception.PostEventException",
-					"com/solnetra/exception/SolnetraException:Solnetra.Exception.SolnetraException",
 					"com/solnetra/exception/RegisterForPushNotificationsException:Solnetra.Exception.RegisterForPushNotificationsException",
 					"com/solnetra/exception/ReloadInAppsException:Solnetra.Exception.ReloadInAppsException",
 					"com/solnetra/exception/SetEmailException:Solnetra.Exception.SetEmailException",
 					"com/solnetra/exception/SetUserException:Solnetra.Exception.SetUserException",
 					"com/solnetra/exception/SetUserIdException:Solnetra.Exception.SetUserIdException",
+					"com/solnetra/exception/SolnetraException:Solnetra.Exception.SolnetraException",
 					"com/solnetra/exception/UnregisterForPushNotificationException:Solnetra.Exception.UnregisterForPushNotificationException",
 				};
 			}

@@ -1,0 +1,40 @@
+using Java.Interop;
+using Solnetra;
+using Solnetra.Badge;
+using Solnetra.Exception;
+using Solnetra.Inbox;
+using Solnetra.Tags;
+
+namespace SolnetraTests;
+
+public class BindingTests
+{
+    [Fact]
+    public void EntryPointsReachTheHostWithTheirJniMembers()
+    {
+        JniHost.Clear();
+
+        Assert.Null(PushNotificationsManager.Instance);
+        Assert.Null(Tags.StringTag("tier", "gold"));
+        SolnetraInbox.LoadMessages(null);
+        SolnetraBadge.AddBadgeNumber(1);
+
+        Assert.Equal(new[] {
+            "com/solnetra/Solnetra.getInstance()Lcom/solnetra/Solnetra;",
+            "com/solnetra/tags/Tags.stringTag(Ljava/lang/String;Ljava/lang/String;)Lcom/solnetra/tags/TagsBundle;",
+            "com/solnetra/inbox/SolnetraInbox.loadMessages(Lcom/solnetra/function/Callback;)V",
+            "com/solnetra/badge/SolnetraBadge.addBadgeNumber(I)V",
+        }, JniHost.Calls.Select(c => c.ToString()));
+    }
+
+    [Fact]
+    public void TypeRegistrationsResolveEveryBoundExceptionClass()
+    {
+        // The runtime calls the binding's generated __TypeRegistrations.RegisterPackages at start.
+        typeof(PushNotificationsManager).Assembly.GetType("Java.Interop.__TypeRegistrations")!
+            .GetMethod("RegisterPackages")!.Invoke(null, null);
+
+        Assert.Equal(typeof(SolnetraException), TypeManager.GetJavaToManagedType("com/solnetra/exception/SolnetraException"));
+        Assert.Equal(typeof(SetUserIdException), TypeManager.GetJavaToManagedType("com/solnetra/exception/SetUserIdException"));
+    }
+}
