@@ -8,7 +8,7 @@ namespace Core.Tests;
 public class DatabaseTests
 {
     // What the platform does at start: installs its file system (here an app-data folder under the temp folder).
-    private class TempFileSystem : IFileSystem
+    internal class TempFileSystem : IFileSystem
     {
         public string CacheDirectory { get; } = Directory.CreateTempSubdirectory().FullName;
         public string AppDataDirectory => CacheDirectory;
