@@ -9,10 +9,15 @@ namespace PlatformStandIn;
 
 public static class Phone
 {
-    /// <summary>Setting naming the app-data folder; without it a temporary folder is used for the whole process.</summary>
+    /// <summary>Setting naming the app-data folder; without it a temporary folder serves the whole process (removed at its end).</summary>
     public const string AppDataSetting = "TALRONOR_APP_DATA";
 
-    static readonly Lazy<string> tempFolder = new(() => Directory.CreateTempSubdirectory("talronor-").FullName);
+    static readonly Lazy<string> tempFolder = new(() =>
+    {
+        var folder = Directory.CreateTempSubdirectory("talronor-").FullName;
+        AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { Directory.Delete(folder, true); } catch (IOException) { } };
+        return folder;
+    });
 
     public static UiThread UiThread { get; private set; }
 

@@ -1,3 +1,15 @@
+using Core.Interfaces.Contentful;
+using Core.Interfaces.Database;
+using Core.Interfaces.GoogleMaps;
+using Core.Interfaces.Login;
+using Core.Interfaces.Rewards;
+using Core.Interfaces.Specialist;
+using Core.Services.Contentful;
+using Core.Services.Database;
+using Core.Services.GoogleMaps;
+using Core.Services.Login;
+using Core.Services.Rewards;
+using Core.Services.Specialist;
 using TalroNor.ViewModels;
 using TalroNor.Views;
 
@@ -11,6 +23,12 @@ public static class MauiProgram
         builder.UseMauiApp<App>();
 
         // Core services, by their Core.Interfaces
+        builder.Services.AddSingleton<IDatabaseService, DatabaseService>();
+        builder.Services.AddSingleton<ILoginService, LoginService>();
+        builder.Services.AddSingleton<IRewardsService, RewardsService>();
+        builder.Services.AddSingleton<IMySpecialistService, MySpecialistService>();
+        builder.Services.AddSingleton<IGeocodingService, GeocodingService>();
+        builder.Services.AddSingleton<IContentfulService, ContentfulService>();
 
         // App services
 
