@@ -1,0 +1,8 @@
+namespace TalroNor.Commons.Enums;
+
+public enum TabBarPositionEnum
+{
+    Left,
+    Center,
+    Right
+}
