@@ -184,7 +184,8 @@ public sealed class AppHost : IDisposable
         Button button => $"[{Shown(button.Text, button.TextTransform)}]" + (button.IsEnabled ? "" : " (disabled)"),
         InputView input => $"{input.Placeholder}: {input.Text}",
         Label label => Recognizers(label).Any() ? $"<{LabelText(label)}>" : LabelText(label),
-        View view when Recognizers(view).Any() => $"<{Caption(view)}>",
+        // A tap on a whole form (e.g. to hide the keyboard) leaves its fields and buttons to be shown one by one.
+        View view when Recognizers(view).Any() && !view.GetVisualTreeDescendants().Any(d => d is InputView or Button) => $"<{Caption(view)}>",
         _ => null,
     };
 

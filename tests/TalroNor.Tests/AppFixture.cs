@@ -1,3 +1,6 @@
+using System.Text.Json.Nodes;
+using Microsoft.AspNetCore.Builder;
+using Stubs.Server;
 using TalroNor.Host;
 using Xunit;
 
@@ -6,10 +9,27 @@ using Xunit;
 
 namespace TalroNor.Tests;
 
-/// <summary>The app started once through MauiProgram by the console host, shared by the "app" collection.</summary>
-public sealed class AppFixture
+/// <summary>
+/// The app started once through MauiProgram by the console host, shared by the "app" collection, against the
+/// stand-in server started in this process (the three settings point at it).
+/// </summary>
+public sealed class AppFixture : IDisposable
 {
-    public AppHost Host { get; } = AppHost.Start();
+    public const string Jane = "jane.doe@example.com", Password = "Talro#2025";
+
+    public AppFixture()
+    {
+        Server = StandInServer.StartAsync(0).GetAwaiter().GetResult();
+        foreach (string setting in new[] { "TALRONOR_API_URL", "CONTENTFUL_API_URL", "GEOCODING_API_URL" })
+            Environment.SetEnvironmentVariable(setting, Server.BaseAddress());
+        Host = AppHost.Start();
+    }
+
+    public WebApplication Server { get; }
+
+    public AppHost Host { get; }
+
+    public void Dispose() => Server.DisposeAsync().AsTask().GetAwaiter().GetResult();
 
     /// <summary>Runs the command and returns what it printed to the console.</summary>
     public string Printed(Action action)
@@ -26,6 +46,26 @@ public sealed class AppFixture
     public int Find(string text) =>
         Host.Screen().Split('\n').Where(line => line.Contains(text, StringComparison.OrdinalIgnoreCase))
             .Select(line => int.Parse(line[..line.IndexOf('.')])).First();
+
+    /// <summary>
+    /// Signs in as a user does from the start: back to the landing page, Sign in, e-mail and password, Sign in.
+    /// Returns what the app printed (e.g. "Navigation to HomePage refused" while Home is not in the app).
+    /// </summary>
+    public string SignIn(string email = Jane, string password = Password) => Printed(() =>
+    {
+        Host.Go("//LandingPage");
+        Host.Tap(Find("[SIGN IN]"));
+        Host.Type(Find("Email address:"), email);
+        Host.Type(Find("Password:"), password);
+        Host.Tap(Find("[SIGN IN]"));
+    });
+
+    /// <summary>The last mail or text message the server sent to an e-mail address or mobile number (its outbox).</summary>
+    public JsonNode LastMessage(string to)
+    {
+        using var client = new HttpClient();
+        return JsonNode.Parse(client.GetStringAsync($"{Server.BaseAddress()}outbox?to={Uri.EscapeDataString(to)}").Result).AsArray().Last();
+    }
 }
 
 [CollectionDefinition("app")]

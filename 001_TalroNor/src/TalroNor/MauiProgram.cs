@@ -10,6 +10,8 @@ using Core.Services.GoogleMaps;
 using Core.Services.Login;
 using Core.Services.Rewards;
 using Core.Services.Specialist;
+using TalroNor.Interfaces;
+using TalroNor.Services;
 using TalroNor.ViewModels;
 using TalroNor.Views;
 
@@ -31,10 +33,13 @@ public static class MauiProgram
         builder.Services.AddSingleton<IContentfulService, ContentfulService>();
 
         // App services
+        builder.Services.AddSingleton<IProfileService, ProfileService>();
 
         // Pages and their view models
         builder.Services.AddTransient<LandingPage>();
         builder.Services.AddTransient<LandingViewModel>();
+        builder.Services.AddTransient<LoginPage>();
+        builder.Services.AddTransient<LoginViewModel>();
 
         return builder.Build();
     }
