@@ -46,6 +46,8 @@ namespace Java.Lang {
 
 		public Throwable (IntPtr handle, JniHandleOwnership transfer) => SetHandle (handle, transfer);
 
+		public Throwable (string? message) : base (message) { }
+
 		public IntPtr Handle { get; private set; }
 
 		public virtual JniPeerMembers JniPeerMembers => _members;
@@ -65,6 +67,8 @@ namespace Java.Lang {
 
 	public class Exception : Throwable {
 		public Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public Exception (string? detailMessage) : base (detailMessage) { }
 	}
 
 	public abstract class Enum : Object {

@@ -98,7 +98,7 @@ public sealed class HostDeviceInfo : IDeviceInfo
     public string Name => Environment.MachineName;
     public string VersionString => Environment.OSVersion.VersionString;
     public Version Version => Environment.OSVersion.Version;
-    public DevicePlatform Platform => DevicePlatform.Unknown;
+    public DevicePlatform Platform { get; init; } = DevicePlatform.Unknown;
     public DeviceIdiom Idiom => DeviceIdiom.Phone;
     public DeviceType DeviceType => DeviceType.Virtual;
 }

@@ -22,6 +22,16 @@ public partial class App : Application
 
     protected override Window CreateWindow(IActivationState activationState) => new Window(new AppShell(_services));
 
+#if ANDROID
+    /// <summary>On Android the remote config is set up and fetched when the app starts.</summary>
+    protected override async void OnStart()
+    {
+        var remoteConfig = _services.GetRequiredService<Interfaces.IFirebaseRemoteConfigService>();
+        await remoteConfig.Configure();
+        await remoteConfig.FetchAndActivateAsync();
+    }
+#endif
+
     /// <summary>A style dictionary without code-behind, found by its file name among the app's XAML resources.</summary>
     private static ResourceDictionary LoadDictionary(string fileName)
     {

@@ -31,6 +31,10 @@ public static class MauiProgram
         builder.Services.AddSingleton<IContentfulService, ContentfulService>();
 
         // App services
+#if ANDROID
+        builder.Services.AddSingleton<Interfaces.IFirebaseRemoteConfigService, Platforms.Android.Services.FirebaseRemoteConfigService>();
+        builder.Services.AddSingleton<Interfaces.IOpenAppInStoreService, Platforms.Android.Services.OpenAppInStoreService>();
+#endif
 
         // Pages and their view models
         builder.Services.AddTransient<LandingPage>();

@@ -65,10 +65,13 @@ public partial class BaseViewModel : ObservableObject
     [RelayCommand]
     void OpenHamburgerMenu() => Shell.Current.FlyoutIsPresented = true;
 
-    /// <summary>Hides the on-screen keyboard; the Android head does it (KeyboardHelper), here there is none.</summary>
+    /// <summary>Hides the on-screen keyboard; the Android head does it (KeyboardHelper), elsewhere there is none.</summary>
     [RelayCommand]
     protected virtual void HideKeyboard()
     {
+#if ANDROID
+        Platforms.Android.Helpers.KeyboardHelper.HideKeyboard();
+#endif
     }
 
     [RelayCommand]
