@@ -25,7 +25,7 @@ namespace Android.App {
 
 		public bool IsFinishing { get; private set; }
 
-		protected virtual void OnCreate (Bundle? savedInstanceState) => Window = new Android.Views.Window (this);
+		protected virtual void OnCreate (Bundle? savedInstanceState) { }
 
 		public virtual void SetContentView (Android.Views.View? view) => Window?.SetContentView (view);
 
@@ -34,6 +34,7 @@ namespace Android.App {
 		internal void PerformCreate (Intent intent)
 		{
 			Intent = intent;
+			Window = new Android.Views.Window (this);
 			OnCreate (null);
 		}
 	}
