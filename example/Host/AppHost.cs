@@ -10,7 +10,7 @@ namespace TalroNor.Host;
 
 public sealed class AppHost : IDisposable
 {
-    public const string Help = "commands: type N <text> | tap N | go <route> | link <url> | back | quit";
+    public const string Help = "commands: type N <text> (a list: one of its choices) | tap N | go <route> | link <url> | back | quit";
 
     static readonly TimeSpan SettleTimeout = TimeSpan.FromSeconds(30);
     static readonly MethodInfo SendTapped = typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -80,7 +80,13 @@ public sealed class AppHost : IDisposable
 
     public void Type(int number, string text)
     {
-        ui.Run(() => ((InputView)Item(number).Target).Text = text);
+        ui.Run(() =>
+        {
+            if (Item(number).Target is Picker picker)
+                picker.SelectedIndex = picker.Items.IndexOf(text) is >= 0 and var index ? index : throw new ArgumentException($"{number} has no choice '{text}'");
+            else
+                ((InputView)Item(number).Target).Text = text;
+        });
         Settle();
     }
 
@@ -131,7 +137,7 @@ public sealed class AppHost : IDisposable
     /// <summary>Waits until the app is idle, then lets a newly shown page load and appear, as a phone's screen does.</summary>
     public void Settle()
     {
-        ui.WaitIdle(SettleTimeout);
+        ui.WaitIdle(SettleTimeout, WaitingOnUser);
         ui.Run(() =>
         {
             var page = CurrentPage;
@@ -143,8 +149,11 @@ public sealed class AppHost : IDisposable
                 SendLoaded.Invoke(page, null);
             page?.SendAppearing();
         });
-        ui.WaitIdle(SettleTimeout);
+        ui.WaitIdle(SettleTimeout, WaitingOnUser);
     }
+
+    /// <summary>An open popup waits on the user: the command that opened it is left awaiting.</summary>
+    static bool WaitingOnUser() => Popup.Current != null;
 
     (Element Target, View Owner) Item(int number) =>
         number >= 1 && number <= items.Count ? items[number - 1] : throw new ArgumentException($"no item {number}; the screen has {items.Count}");
@@ -162,12 +171,23 @@ public sealed class AppHost : IDisposable
                     Add(span, label, $"<{span.Text}>", text);
             return;
         }
-        var children = ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>();
+        var children = element is ItemsView list ? Realized(list) : ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>();
         if (element is Grid)
             children = children.OrderBy(Grid.GetRow).ThenBy(Grid.GetColumn);
         foreach (var child in children.ToList())
             Walk(child, text);
     }
+
+    /// <summary>A list's items, each made from its item template as a phone's list shows them (with no screen, none are made).</summary>
+    static IEnumerable<Element> Realized(ItemsView list) =>
+        (list.ItemsSource?.Cast<object>() ?? []).Select(item =>
+        {
+            var template = list.ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, list) : list.ItemTemplate;
+            var view = template?.CreateContent() as View ?? new Label { Text = item?.ToString() };
+            view.BindingContext = item;
+            view.Parent = list;
+            return view;
+        });
 
     void Add(Element target, View owner, string line, StringBuilder text)
     {
@@ -183,6 +203,7 @@ public sealed class AppHost : IDisposable
         RadioButton radio => $"({(radio.IsChecked ? "o" : " ")}) {radio.Content}",
         Button button => $"[{Shown(button.Text, button.TextTransform)}]" + (button.IsEnabled ? "" : " (disabled)"),
         InputView input => $"{input.Placeholder}: {input.Text}",
+        Picker picker => $"{picker.Title}: {picker.SelectedItem switch { null => "", _ => picker.Items[picker.SelectedIndex] }} (choices: {string.Join(" | ", picker.Items)})",
         Label label => Recognizers(label).Any() ? $"<{LabelText(label)}>" : LabelText(label),
         // A tap on a whole form (e.g. to hide the keyboard) leaves its fields and buttons to be shown one by one.
         View view when Recognizers(view).Any() && !view.GetVisualTreeDescendants().Any(d => d is InputView or Button) => $"<{Caption(view)}>",

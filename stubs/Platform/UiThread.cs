@@ -79,15 +79,17 @@ public sealed class UiThread : SynchronizationContext, IDispatcher, IDispatcherP
 
     /// <summary>
     /// Waits until nothing is queued or running on the UI thread and no async command is still
-    /// awaiting (false if that takes longer than the timeout).
+    /// awaiting (false if that takes longer than the timeout). While waitingOnUser says so (e.g. a
+    /// popup is open), a command awaiting the user's answer doesn't count: an empty queue is idle.
     /// </summary>
-    public bool WaitIdle(TimeSpan timeout)
+    public bool WaitIdle(TimeSpan timeout, Func<bool> waitingOnUser = null)
     {
         var end = DateTime.UtcNow + timeout;
         int quiet = 0;
         while (DateTime.UtcNow < end)
         {
-            quiet = Volatile.Read(ref running) == 0 ? quiet + 1 : 0;
+            bool idle = Volatile.Read(ref running) == 0 || (queue.Count == 0 && waitingOnUser?.Invoke() == true);
+            quiet = idle ? quiet + 1 : 0;
             if (quiet >= 3)
                 return true;
             Thread.Sleep(20);

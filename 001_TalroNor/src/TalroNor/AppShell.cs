@@ -15,6 +15,7 @@ public class AppShell : Shell
         "HomePage", "OffersPage", "RewardsPage", "MySpecialistPage", "GalleryPage", "ProfilePage", "ISIPage",
         "EarnPointsPage", "HowAspireWorksPage", "GiftCertificatesPage", "AvailableCertificatesPage",
         "SurveyHistoryPage", "ActivitySummaryPage", "CreateBeforeAndAfterPhotosPage",
+        "AddAfterPhotosPage",
     };
 
     public AppShell(IServiceProvider services)

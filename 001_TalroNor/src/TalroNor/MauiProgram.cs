@@ -34,6 +34,9 @@ public static class MauiProgram
 
         // App services
         builder.Services.AddSingleton<IProfileService, ProfileService>();
+        // Before/after photos (gallery)
+        builder.Services.AddSingleton<IGalleryService, GalleryService>();
+        builder.Services.AddSingleton<IPermissionsService, PermissionsService>();
 #if ANDROID
         builder.Services.AddSingleton<IFirebaseRemoteConfigService, Platforms.Android.Services.FirebaseRemoteConfigService>();
         builder.Services.AddSingleton<IOpenAppInStoreService, Platforms.Android.Services.OpenAppInStoreService>();
@@ -44,6 +47,13 @@ public static class MauiProgram
         builder.Services.AddTransient<LandingViewModel>();
         builder.Services.AddTransient<LoginPage>();
         builder.Services.AddTransient<LoginViewModel>();
+        // Before/after photos (gallery)
+        builder.Services.AddTransient<GalleryPage>();
+        builder.Services.AddTransient<GalleryViewModel>();
+        builder.Services.AddTransient<AddAfterPhotosPage>();
+        builder.Services.AddTransient<AddAfterPhotosViewModel>();
+        builder.Services.AddTransient<CreateBeforeAndAfterPhotosPage>();
+        builder.Services.AddTransient<CreateBeforeAndAfterPhotosViewModel>();
 
         return builder.Build();
     }

@@ -248,9 +248,10 @@ public partial class AddAfterPhotosViewModel : BaseViewModel, IQueryAttributable
     [RelayCommand(CanExecute = nameof(CanSave))]
     public async Task Done()
     {
-        // Drops the trailing take-photo tile so only real photos are saved. This relies on that
-        // tile being the last entry.
-        PhotoList.RemoveAt(PhotoList.Count - 1);
+        // Drops the trailing take-photo tile (the entry without a photo file) so only real photos
+        // are saved; the saved "After" photos are listed without it.
+        if (PhotoList.LastOrDefault()?.Name == null && PhotoList.Count > 0)
+            PhotoList.RemoveAt(PhotoList.Count - 1);
         await SavePhotosToDisk();
         await NavigateToShellPageCommand?.ExecuteAsync("GalleryPage");
     }
