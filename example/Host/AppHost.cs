@@ -80,7 +80,18 @@ public sealed class AppHost : IDisposable
 
     public void Type(int number, string text)
     {
-        ui.Run(() => ((InputView)Item(number).Target).Text = text);
+        ui.Run(() =>
+        {
+            if (Item(number).Target is DatePicker picker)
+            {
+                picker.Date = DateTime.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
+                picker.IsOpen = false;
+            }
+            else if (Item(number).Target is Picker choices)
+                choices.SelectedIndex = Choice(choices, text);
+            else
+                ((InputView)Item(number).Target).Text = text;
+        });
         Settle();
     }
 
@@ -97,6 +108,9 @@ public sealed class AppHost : IDisposable
                 case CheckBox box: box.IsChecked = !box.IsChecked; break;
                 case RadioButton radio: radio.IsChecked = true; break;
                 default:
+                    // A touch goes through an input-transparent view to the one under it.
+                    while (!Recognizers(target).Any() && target is VisualElement { InputTransparent: true } && target.Parent is View under)
+                        (target, owner) = (under, under);
                     var tap = Recognizers(target).FirstOrDefault() ?? throw new InvalidOperationException($"{number} is not tappable");
                     SendTapped.Invoke(tap, new object[] { owner, null });
                     break;
@@ -151,7 +165,8 @@ public sealed class AppHost : IDisposable
 
     void Walk(Element element, StringBuilder text)
     {
-        if (element == null || element is VisualElement { IsVisible: false })
+        // A hidden picker shows while it is open (its dialog).
+        if (element == null || element is VisualElement { IsVisible: false } and not DatePicker { IsOpen: true })
             return;
         var line = Describe(element);
         if (line != null)
@@ -162,7 +177,7 @@ public sealed class AppHost : IDisposable
                     Add(span, label, $"<{span.Text}>", text);
             return;
         }
-        var children = ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>();
+        var children = element is ItemsView list ? ItemViews(list) : ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>();
         if (element is Grid)
             children = children.OrderBy(Grid.GetRow).ThenBy(Grid.GetColumn);
         foreach (var child in children.ToList())
@@ -183,6 +198,9 @@ public sealed class AppHost : IDisposable
         RadioButton radio => $"({(radio.IsChecked ? "o" : " ")}) {radio.Content}",
         Button button => $"[{Shown(button.Text, button.TextTransform)}]" + (button.IsEnabled ? "" : " (disabled)"),
         InputView input => $"{input.Placeholder}: {input.Text}",
+        DatePicker picker => $"date: {picker.Date?.ToString(picker.Format, System.Globalization.CultureInfo.InvariantCulture)}",
+        Picker picker => $"{picker.Title}: {(picker.SelectedIndex >= 0 ? picker.Items[picker.SelectedIndex] : "")} (choose: {string.Join(" | ", picker.Items)})",
+        Image { Source: UriImageSource image } => $"image {image.Uri}",
         Label label => Recognizers(label).Any() ? $"<{LabelText(label)}>" : LabelText(label),
         // A tap on a whole form (e.g. to hide the keyboard) leaves its fields and buttons to be shown one by one.
         View view when Recognizers(view).Any() && !view.GetVisualTreeDescendants().Any(d => d is InputView or Button) => $"<{Caption(view)}>",
@@ -195,6 +213,35 @@ public sealed class AppHost : IDisposable
         var inside = view.GetVisualTreeDescendants();
         var texts = inside.OfType<Label>().Select(LabelText).ToList();
         return string.Join(" ", texts.Count > 0 ? texts : inside.OfType<Image>().Select(i => (i.Source as FileImageSource)?.File ?? "image"));
+    }
+
+    /// <summary>
+    /// The views a list (CollectionView, CarouselView) shows: one from its item template per item, or its empty view.
+    /// The phone's renderer makes them; here they are made afresh for each screen.
+    /// </summary>
+    static IEnumerable<Element> ItemViews(ItemsView list)
+    {
+        var items = list.ItemsSource?.Cast<object>().ToList() ?? new();
+        var views = items.Select(item =>
+        {
+            var template = list.ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, list) : list.ItemTemplate;
+            var view = (View)template?.CreateContent() ?? new Label { Text = item?.ToString() };
+            view.BindingContext = item;
+            return view;
+        }).ToList();
+        if (items.Count == 0 && (list.EmptyView as View ?? list.EmptyViewTemplate?.CreateContent() as View) is { } empty)
+            views.Add(empty);
+        foreach (var view in views)
+            view.Parent = list;
+        return views;
+    }
+
+    /// <summary>The picker's choice whose text is the text typed (else the first that holds it).</summary>
+    static int Choice(Picker picker, string text)
+    {
+        int index = picker.Items.IndexOf(picker.Items.FirstOrDefault(i => string.Equals(i, text, StringComparison.OrdinalIgnoreCase))
+            ?? picker.Items.FirstOrDefault(i => i.Contains(text, StringComparison.OrdinalIgnoreCase)));
+        return index >= 0 ? index : throw new ArgumentException($"no choice '{text}'");
     }
 
     static string LabelText(Label label) =>

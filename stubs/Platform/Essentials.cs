@@ -119,3 +119,25 @@ public sealed class HostAppInfo : IAppInfo
     public AppPackagingModel PackagingModel => AppPackagingModel.Unpackaged;
     public LayoutDirection RequestedLayoutDirection => LayoutDirection.LeftToRight;
 }
+
+/// <summary>The phone's share sheet: prints each request and keeps it in Requests (no other app takes it here).</summary>
+public sealed class RecordingShare : Microsoft.Maui.ApplicationModel.DataTransfer.IShare
+{
+    public List<string> Requests { get; } = new();
+
+    Task Record(string request)
+    {
+        lock (Requests) Requests.Add(request);
+        Console.WriteLine($"[share] {request}");
+        return Task.CompletedTask;
+    }
+
+    public Task RequestAsync(Microsoft.Maui.ApplicationModel.DataTransfer.ShareTextRequest request) =>
+        Record($"{request.Title}: {request.Text}{(request.Uri == null ? "" : " " + request.Uri)}");
+
+    public Task RequestAsync(Microsoft.Maui.ApplicationModel.DataTransfer.ShareFileRequest request) =>
+        Record($"{request.Title}: {request.File?.FullPath}");
+
+    public Task RequestAsync(Microsoft.Maui.ApplicationModel.DataTransfer.ShareMultipleFilesRequest request) =>
+        Record($"{request.Title}: {string.Join(", ", request.Files?.Select(f => f.FullPath) ?? [])}");
+}

@@ -44,6 +44,19 @@ public static class MauiProgram
         builder.Services.AddTransient<LandingViewModel>();
         builder.Services.AddTransient<LoginPage>();
         builder.Services.AddTransient<LoginViewModel>();
+        // Home, rewards, certificates, gift-certificate cart, activity summary (issue 6)
+        builder.Services.AddTransient<HomePage>();
+        builder.Services.AddTransient<HomeViewModel>();
+        builder.Services.AddTransient<RewardsPage>();
+        builder.Services.AddTransient<RewardsViewModel>();
+        builder.Services.AddTransient<AvailableCertificatesPage>();
+        builder.Services.AddTransient<AvailableCertificatesViewModel>();
+        builder.Services.AddTransient<GiftCertificatesPage>();
+        builder.Services.AddTransient<GiftCertificatesViewModel>();
+        builder.Services.AddTransient<ActivitySummaryPage>();
+        builder.Services.AddTransient<ActivitySummaryViewModel>();
+        builder.Services.AddTransient<HowAspireWorksPage>();
+        builder.Services.AddTransient<HowAspireWorksViewModel>();
 
         return builder.Build();
     }

@@ -17,6 +17,7 @@ namespace Core.Commons;
 //   GET  authenticate/methods?email=&requestType=
 //   POST magic-link/verify?token=&methodId=&requestType=
 //   POST otp-sms/verify?code=&methodId=&requestType=
+//   POST pax/{paxId}/certificates/purchase
 // GeocodingGoogleMaps is absolute: {GEOCODING_API_URL}maps/api/geocode/json?address=&key=
 public static class Endpoints
 {
@@ -67,6 +68,8 @@ public static class Endpoints
     /// <summary>Google's documented form, on GEOCODING_API_URL.</summary>
     public static string GeocodingGoogleMaps(string address) =>
         $"{GEOCODING_URL}maps/api/geocode/json" + Query(("address", address), ("key", GEOCODING_API_KEY));
+
+    public static string PurchaseCertificates(int paxId) => $"pax/{paxId}/certificates/purchase";
 
     private static string WithSlash(string url) => string.IsNullOrEmpty(url) || url.EndsWith("/") ? url ?? "" : url + "/";
 

@@ -1,5 +1,7 @@
 using TalroNor.Controls;
 using TalroNor.Resources.Text;
+using TalroNor.ViewModels;
+using TalroNor.Converters;
 using CommunityToolkit.Maui.Behaviors;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
@@ -12,6 +14,71 @@ namespace TalroNor.Views
 {
 	public partial class ActivitySummaryPage : ContentPage
 	{
+		private ActivitySummaryPage ActivitySummaryPg;
+		private ActivityIndicator Loader;
+		private DatePicker startDatePicker;
+		private DatePicker endDatePicker;
+
+		public ActivitySummaryPage(ActivitySummaryViewModel activitySummaryViewModel)
+		{
+			// Set before InitializeComponent so the bindings resolve against the view model.
+			BindingContext = activitySummaryViewModel;
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// The pickers are hidden: a tap on a date opens its picker.
+		/// </summary>
+		private void OnStartDateCalendarTapped(object sender, TappedEventArgs e) => startDatePicker.IsOpen = true;
+
+		private void OnEndDateCalendarTapped(object sender, TappedEventArgs e) => endDatePicker.IsOpen = true;
+
+		private sealed class EmptyViewTemplateScope
+		{
+			internal object[] parentValues;
+			internal ActivitySummaryPage root;
+
+			internal object LoadDataTemplate() => new EmptyMessageWidget
+			{
+				Message = TextResources.ThereIsNoActivityToDisplay,
+				IsButtonVisible = false,
+				Margin = new Thickness(20, 30, 20, 0),
+			};
+		}
+
+		/// <summary>
+		/// One activity: its header and, while it is open, its detail rows.
+		/// </summary>
+		private sealed class ActivityItemTemplateScope
+		{
+			internal object[] parentValues;
+			internal ActivitySummaryPage root;
+
+			internal object LoadDataTemplate()
+			{
+				var details = new VerticalStackLayout { Padding = new Thickness(25, 0, 25, 15), Spacing = 10 };
+				details.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsExpanded"));
+				details.SetBinding(BindableLayout.ItemsSourceProperty, new Binding("Details"));
+				BindableLayout.SetItemTemplate(details, new DataTemplate(() => new VerticalStackLayout
+				{
+					Children =
+					{
+						Line("SubCategoryName"), Line("PracticeName"), Line("Description"), Line("PointsOrAmount"),
+						Line("Code"), Line("ExpirationDate"), Line("SummaryDisplay"),
+					}
+				}));
+				return new VerticalStackLayout { Children = { new ActivitySummaryHeaderView(), details } };
+			}
+
+			private static Label Line(string path)
+			{
+				var label = new Label();
+				label.SetBinding(Label.TextProperty, new Binding(path));
+				label.SetBinding(VisualElement.IsVisibleProperty, new Binding(path, converter: new StringToBoolConverter()));
+				return label;
+			}
+		}
+
 		/// <summary>
 		/// Builds the page in code: hidden date pickers open from tap handlers, bound entries show
 		/// the text, and the end picker's minimum date follows the start picker, so the end date

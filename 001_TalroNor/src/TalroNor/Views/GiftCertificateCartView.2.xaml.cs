@@ -1,5 +1,3 @@
-using TalroNor.Common;
-using TalroNor.CustomControls.Controls;
 using TalroNor.Models;
 using TalroNor.Resources.Text;
 using TalroNor.ViewModels;
@@ -9,10 +7,14 @@ namespace TalroNor.Views;
 
 public partial class GiftCertificateCartView : ContentView
 {
+#if false // the same constructor stands in GiftCertificateCartView.xaml.cs, which is the one built
     public GiftCertificateCartView()
     {
         InitializeComponent();
     }
+#endif
+
+    private GiftCertificateCartView GiftCertCartView;
 
     /// <summary>
     /// Builds the visual tree in code; summary, terms and checkout only show while CartHasItems is

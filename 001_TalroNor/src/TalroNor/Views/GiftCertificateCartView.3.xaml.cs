@@ -1,6 +1,5 @@
 using TalroNor.Controls;
 using TalroNor.Helpers;
-using TalroNor.Helpers.Navigation;
 using TalroNor.Models;
 using TalroNor.Resources.Text;
 using TalroNor.ViewModels;
@@ -32,5 +31,14 @@ namespace TalroNor.Views
             };
         }
         #endregion
+
+        /// <summary>Makes the empty-cart view for the cart list's empty view template.</summary>
+        private sealed class EmptyViewTemplateScope
+        {
+            internal GiftCertificateCartView root;
+            internal object[] parentValues;
+
+            internal object LoadDataTemplate() => root.EmptyCartView();
+        }
     }
 }

@@ -13,6 +13,9 @@ public partial class GiftCertificateCartView : global::Microsoft.Maui.Controls.C
 {
     private sealed partial class CartRowTemplate
     {
+        internal GiftCertificateCartView root;
+        internal object[] parentValues;
+
         /// <summary>
         /// Builds the visual tree for one cart row. Its BindingContext is a single cart item, while
         /// the commands live on the page's view model, reached through root.
@@ -52,7 +55,7 @@ public partial class GiftCertificateCartView : global::Microsoft.Maui.Controls.C
             giftCardView.SetBinding(BuyGiftCardView.ArtUrlProperty, new Binding("ArtUrl", BindingMode.TwoWay));
             // The card shows OriginalAmount, the amount before any discount.
             giftCardView.SetBinding(BuyGiftCardView.AmountProperty, new Binding("OriginalAmount", BindingMode.TwoWay));
-            giftCardView.SetValue(BuyGiftCardView.HeightProperty, 225);
+            giftCardView.SetValue(BuyGiftCardView.HeightRequestProperty, 225);
             layout.Children.Add(giftCardView);
 
             // The Auto, Star, Auto columns pin Remove to the left and the details toggle to the
@@ -185,7 +188,7 @@ public partial class GiftCertificateCartView : global::Microsoft.Maui.Controls.C
             var recipientNameEntry = new AspireEntry();
             recipientNameEntry.SetBinding(AspireEntry.TextProperty, new Binding("RecipientName", BindingMode.TwoWay));
             recipientNameEntry.SetValue(AspireEntry.PlaceholderProperty, TextResources.RecipientName);
-            recipientNameEntry.SetBinding(AspireEntry.HasErrorProperty, new Binding("IsRecipientNameValid"));
+            recipientNameEntry.SetBinding(AspireEntry.HasErrorProperty, new Binding("IsRecipientNameValid", converter: (IValueConverter)Resource("InvertedBoolConverter")));
             recipientNameEntry.SetBinding(AspireEntry.ErrorMessageProperty, new Binding("InvalidRecipientNameMessage"));
             recipientNameEntry.SetValue(AspireEntry.KeyboardTypeProperty, Keyboard.Text);
             recipientNameEntry.SetValue(AspireEntry.KeyboardReturnTypeProperty, ReturnType.Next);
@@ -227,7 +230,7 @@ public partial class GiftCertificateCartView : global::Microsoft.Maui.Controls.C
             var senderNameEntry = new AspireEntry();
             senderNameEntry.SetBinding(AspireEntry.TextProperty, new Binding("SenderName", BindingMode.TwoWay));
             senderNameEntry.SetValue(AspireEntry.PlaceholderProperty, TextResources.SenderName);
-            senderNameEntry.SetBinding(AspireEntry.HasErrorProperty, new Binding("IsSenderNameValid"));
+            senderNameEntry.SetBinding(AspireEntry.HasErrorProperty, new Binding("IsSenderNameValid", converter: (IValueConverter)Resource("InvertedBoolConverter")));
             senderNameEntry.SetBinding(AspireEntry.ErrorMessageProperty, new Binding("InvalidSenderNameMessage"));
             senderNameEntry.SetValue(AspireEntry.KeyboardTypeProperty, Keyboard.Text);
             senderNameEntry.SetValue(AspireEntry.KeyboardReturnTypeProperty, ReturnType.Next);
@@ -237,7 +240,7 @@ public partial class GiftCertificateCartView : global::Microsoft.Maui.Controls.C
             var recipientEmailEntry = new AspireEntry();
             recipientEmailEntry.SetBinding(AspireEntry.TextProperty, new Binding("RecipientEmail", BindingMode.TwoWay));
             recipientEmailEntry.SetValue(AspireEntry.PlaceholderProperty, TextResources.RecipientEmail);
-            recipientEmailEntry.SetBinding(AspireEntry.HasErrorProperty, new Binding("IsRecipientEmailValid"));
+            recipientEmailEntry.SetBinding(AspireEntry.HasErrorProperty, new Binding("IsRecipientEmailValid", converter: (IValueConverter)Resource("InvertedBoolConverter")));
             recipientEmailEntry.SetBinding(AspireEntry.ErrorMessageProperty, new Binding("InvalidRecipientEmailMessage"));
             // The email keyboard applies only to this field. The name fields use the text
             // keyboard.

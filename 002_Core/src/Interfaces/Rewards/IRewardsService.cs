@@ -19,4 +19,5 @@ public interface IRewardsService
     Task<TreatmentActivityResponseDTO> GetTreatmentFromDate(string paxId, string date);
     Task<T> GetTreatmentFromLink<T>(string type, string link);
     Task<bool> HasTreatments(string paxId);
+    Task<List<CertificateDTO>> PurchaseCertificates(int paxId, List<CertificatePurchaseDTO> items);
 }

@@ -353,6 +353,15 @@ namespace Core.Services.Rewards
         }
 
         /// <summary>
+        /// Buys the order's gift certificates and returns the certificates issued (null when the
+        /// call fails).
+        /// </summary>
+        public async Task<List<CertificateDTO>> PurchaseCertificates(int paxId, List<CertificatePurchaseDTO> items)
+        {
+            return await PostAsync<List<CertificatePurchaseDTO>, List<CertificateDTO>>(Endpoints.PurchaseCertificates(paxId), items);
+        }
+
+        /// <summary>
         /// Uses the same yyyy-MM-dd slicing as bonus points: "2025-03-14" gives "03/14/2025".
         /// Award.ExpirationDate must be at least 10 characters or Substring throws.
         /// </summary>
