@@ -80,7 +80,13 @@ public sealed class AppHost : IDisposable
 
     public void Type(int number, string text)
     {
-        ui.Run(() => ((InputView)Item(number).Target).Text = text);
+        ui.Run(() =>
+        {
+            if (Item(number).Target is Picker picker)
+                picker.SelectedIndex = picker.Items.IndexOf(text) is >= 0 and var index ? index : throw new ArgumentException($"{number} has no item \"{text}\"");
+            else
+                ((InputView)Item(number).Target).Text = text;
+        });
         Settle();
     }
 
@@ -183,6 +189,7 @@ public sealed class AppHost : IDisposable
         RadioButton radio => $"({(radio.IsChecked ? "o" : " ")}) {radio.Content}",
         Button button => $"[{Shown(button.Text, button.TextTransform)}]" + (button.IsEnabled ? "" : " (disabled)"),
         InputView input => $"{input.Placeholder}: {input.Text}",
+        Picker picker => $"{picker.Title}: {picker.SelectedItem} ({string.Join(" | ", picker.Items)})",
         Label label => Recognizers(label).Any() ? $"<{LabelText(label)}>" : LabelText(label),
         // A tap on a whole form (e.g. to hide the keyboard) leaves its fields and buttons to be shown one by one.
         View view when Recognizers(view).Any() && !view.GetVisualTreeDescendants().Any(d => d is InputView or Button) => $"<{Caption(view)}>",

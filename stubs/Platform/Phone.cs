@@ -36,6 +36,8 @@ public static class Phone
         Essentials.Install(typeof(SecureStorage), new FileSecureStorage(folder));
         Essentials.Install(typeof(DeviceInfo), new HostDeviceInfo());
         Essentials.Install(typeof(AppInfo), new HostAppInfo(appAssembly));
+        Essentials.Install(typeof(Microsoft.Maui.ApplicationModel.DataTransfer.Share), new HostShare());
+        Essentials.Install(typeof(Microsoft.Maui.ApplicationModel.Communication.Email), new HostEmail());
         return UiThread;
     }
 }

@@ -27,7 +27,14 @@ public sealed class AppFixture : IDisposable
 
     public WebApplication Server { get; }
 
-    public AppHost Host { get; }
+    public AppHost Host { get; private set; }
+
+    /// <summary>Ends the app and starts it again (as a new process would), keeping the app-data folder.</summary>
+    public void Restart()
+    {
+        Host.Dispose();
+        Host = AppHost.Start();
+    }
 
     public void Dispose() => Server.DisposeAsync().AsTask().GetAwaiter().GetResult();
 

@@ -44,6 +44,13 @@ public static class MauiProgram
         builder.Services.AddTransient<LandingViewModel>();
         builder.Services.AddTransient<LoginPage>();
         builder.Services.AddTransient<LoginViewModel>();
+        // Earn points, find a specialist and the favourite, survey history (jobs 12-14)
+        builder.Services.AddTransient<EarnPointsPage>();
+        builder.Services.AddTransient<EarnPointsViewModel>();
+        builder.Services.AddTransient<MySpecialistPage>();
+        builder.Services.AddTransient<ScannerPageViewModel>();
+        builder.Services.AddTransient<SurveyHistoryPage>();
+        builder.Services.AddTransient<SurveyHistoryViewModel>();
 
         return builder.Build();
     }

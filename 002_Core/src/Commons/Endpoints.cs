@@ -17,6 +17,7 @@ namespace Core.Commons;
 //   GET  authenticate/methods?email=&requestType=
 //   POST magic-link/verify?token=&methodId=&requestType=
 //   POST otp-sms/verify?code=&methodId=&requestType=
+//   GET  pax/{paxId}/surveys
 // GeocodingGoogleMaps is absolute: {GEOCODING_API_URL}maps/api/geocode/json?address=&key=
 public static class Endpoints
 {
@@ -76,4 +77,6 @@ public static class Endpoints
             .Select(p => $"{p.Key}={Uri.EscapeDataString(Convert.ToString(p.Value, CultureInfo.InvariantCulture))}").ToList();
         return set.Count == 0 ? "" : "?" + string.Join("&", set);
     }
+
+    public static string SurveyHistory(int paxId) => $"pax/{paxId}/surveys";
 }

@@ -1,8 +1,7 @@
 using TalroNor.Interfaces;
-using TalroNor.Middleware;
+using TalroNor.ViewModels;
 using TalroNor.Resources.Text;
 using TalroNor.Services;
-using TalroNor.Implementations;
 namespace TalroNor.Views;
 public partial class MySpecialistPage : ContentPage
 {

@@ -1,4 +1,5 @@
 using Core.Models.Rewards;
+using Core.Models.Survey;
 
 namespace Core.Interfaces.Rewards;
 
@@ -19,4 +20,5 @@ public interface IRewardsService
     Task<TreatmentActivityResponseDTO> GetTreatmentFromDate(string paxId, string date);
     Task<T> GetTreatmentFromLink<T>(string type, string link);
     Task<bool> HasTreatments(string paxId);
+    Task<List<SurveyDTO>> GetSurveyHistory(int paxId);
 }

@@ -3,6 +3,7 @@ using Core.Interfaces.Rewards;
 using Core.Models;
 using Core.Models.Common;
 using Core.Models.Rewards;
+using Core.Models.Survey;
 using Core.Services.Rest;
 using Newtonsoft.Json;
 using System;
@@ -501,6 +502,12 @@ namespace Core.Services.Rewards
                 }
             }
             return subCategory;
+        }
+
+        /// <summary>The surveys the member completed, newest first; null when the call fails.</summary>
+        public async Task<List<SurveyDTO>> GetSurveyHistory(int paxId)
+        {
+            return await GetAsync<List<SurveyDTO>>(Endpoints.SurveyHistory(paxId));
         }
     }
 }
