@@ -10,7 +10,7 @@ namespace TalroNor.Host;
 
 public sealed class AppHost : IDisposable
 {
-    public const string Help = "commands: type N <text> | tap N | go <route> | link <url> | back | quit";
+    public const string Help = "commands: type N <text> (a date: MM/dd/yyyy) | tap N | go <route> | link <url> | menu | back | quit";
 
     static readonly TimeSpan SettleTimeout = TimeSpan.FromSeconds(30);
     static readonly MethodInfo SendTapped = typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -68,6 +68,7 @@ public sealed class AppHost : IDisposable
                 case "go" when parts.Length == 2: Go(parts[1]); break;
                 case "link" when parts.Length == 2: Link(parts[1]); break;
                 case "back": Go(".."); break;
+                case "menu": Menu(); break;
                 default: return Help;
             }
         }
@@ -80,7 +81,13 @@ public sealed class AppHost : IDisposable
 
     public void Type(int number, string text)
     {
-        ui.Run(() => ((InputView)Item(number).Target).Text = text);
+        ui.Run(() =>
+        {
+            if (Item(number).Target is DatePicker picker)
+                picker.Date = DateTime.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
+            else
+                ((InputView)Item(number).Target).Text = text;
+        });
         Settle();
     }
 
@@ -111,6 +118,13 @@ public sealed class AppHost : IDisposable
         Settle();
     }
 
+    /// <summary>Opens the shell's flyout menu (a swipe from the edge, or the page's menu icon).</summary>
+    public void Menu()
+    {
+        ui.Run(() => Shell.Current.FlyoutIsPresented = true);
+        Settle();
+    }
+
     public void Link(string url)
     {
         ui.Run(() => App.SendOnAppLinkRequestReceived(new Uri(url)));
@@ -124,14 +138,21 @@ public sealed class AppHost : IDisposable
         var text = new StringBuilder($"== {CurrentPage?.GetType().Name} ==\n");
         if (Popup.Current != null)
             text.Append("(popup)\n");
-        Walk((Element)Popup.Current ?? CurrentPage, text);
+        if (Popup.Current == null && Shell.Current?.FlyoutIsPresented == true)
+        {
+            text.Append("(menu)\n");
+            Walk(Shell.Current.FlyoutHeader as Element, text);
+            Walk(Shell.Current.FlyoutFooter as Element, text);
+        }
+        else
+            Walk((Element)Popup.Current ?? CurrentPage, text);
         return text.ToString().TrimEnd();
     });
 
     /// <summary>Waits until the app is idle, then lets a newly shown page load and appear, as a phone's screen does.</summary>
     public void Settle()
     {
-        ui.WaitIdle(SettleTimeout);
+        WaitIdle();
         ui.Run(() =>
         {
             var page = CurrentPage;
@@ -143,7 +164,16 @@ public sealed class AppHost : IDisposable
                 SendLoaded.Invoke(page, null);
             page?.SendAppearing();
         });
-        ui.WaitIdle(SettleTimeout);
+        WaitIdle();
+    }
+
+    /// <summary>Waits for the app to be idle, but not for an open popup: the work that opened it waits for the user.</summary>
+    void WaitIdle()
+    {
+        var end = DateTime.UtcNow + SettleTimeout;
+        while (!ui.WaitIdle(TimeSpan.FromMilliseconds(200)) && Popup.Current == null && DateTime.UtcNow < end)
+        {
+        }
     }
 
     (Element Target, View Owner) Item(int number) =>
@@ -183,6 +213,7 @@ public sealed class AppHost : IDisposable
         RadioButton radio => $"({(radio.IsChecked ? "o" : " ")}) {radio.Content}",
         Button button => $"[{Shown(button.Text, button.TextTransform)}]" + (button.IsEnabled ? "" : " (disabled)"),
         InputView input => $"{input.Placeholder}: {input.Text}",
+        DatePicker picker => $"date: {picker.Date?.ToString(picker.Format, System.Globalization.CultureInfo.InvariantCulture)}",
         Label label => Recognizers(label).Any() ? $"<{LabelText(label)}>" : LabelText(label),
         // A tap on a whole form (e.g. to hide the keyboard) leaves its fields and buttons to be shown one by one.
         View view when Recognizers(view).Any() && !view.GetVisualTreeDescendants().Any(d => d is InputView or Button) => $"<{Caption(view)}>",

@@ -1,9 +1,10 @@
 // Stands in for the phone's Essentials services (preferences, app-data folder, device and app info,
-// secure storage). Preferences and secure storage are kept as JSON files in the app-data folder,
+// secure storage, browser sign-in, launcher). Preferences and secure storage are kept as JSON files in the app-data folder,
 // so they survive a restart of the app.
 using System.Reflection;
 using System.Text.Json;
 using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Authentication;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Storage;
 
@@ -118,4 +119,45 @@ public sealed class HostAppInfo : IAppInfo
     public AppTheme RequestedTheme => AppTheme.Light;
     public AppPackagingModel PackagingModel => AppPackagingModel.Unpackaged;
     public LayoutDirection RequestedLayoutDirection => LayoutDirection.LeftToRight;
+}
+
+/// <summary>
+/// The browser sign-in with Facebook, Google or Apple (WebAuthenticator): shows the provider's address and hands
+/// back what the user types as the provider's answer, either the whole address it returns to or just its parameters
+/// (e.g. access_token=facebook-token-jane or id_token=&lt;JWT&gt;). An empty answer is a closed browser (cancelled).
+/// The host reads the answer from standard input; tests set Input.
+/// </summary>
+public sealed class TypedWebAuthenticator : IWebAuthenticator
+{
+    public static TextReader Input { get; set; } = Console.In;
+
+    public Task<WebAuthenticatorResult> AuthenticateAsync(WebAuthenticatorOptions options) => AuthenticateAsync(options, CancellationToken.None);
+
+    public async Task<WebAuthenticatorResult> AuthenticateAsync(WebAuthenticatorOptions options, CancellationToken cancellationToken)
+    {
+        Console.WriteLine($"[sign-in] {options.Url}{Environment.NewLine}[sign-in] type the answer for {options.CallbackUrl} (e.g. access_token=... or id_token=...; empty cancels):");
+        string answer = (await Task.Run(() => Input.ReadLine(), cancellationToken))?.Trim();
+        if (string.IsNullOrEmpty(answer))
+            throw new TaskCanceledException("The sign-in was closed.");
+        return new WebAuthenticatorResult(answer.Contains("://") ? new Uri(answer) : new Uri($"{options.CallbackUrl}#{answer}"));
+    }
+}
+
+/// <summary>The phone opening another app (mail, browser, store): prints the address and records it in Opened.</summary>
+public sealed class HostLauncher : ILauncher
+{
+    public static List<string> Opened { get; } = new();
+
+    public Task<bool> CanOpenAsync(Uri uri) => Task.FromResult(true);
+
+    public Task<bool> OpenAsync(Uri uri)
+    {
+        Console.WriteLine($"[launcher] open {uri}");
+        lock (Opened) Opened.Add(uri.ToString());
+        return Task.FromResult(true);
+    }
+
+    public Task<bool> OpenAsync(OpenFileRequest request) => OpenAsync(new Uri(request.File.FullPath));
+
+    public Task<bool> TryOpenAsync(Uri uri) => OpenAsync(uri);
 }

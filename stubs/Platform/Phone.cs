@@ -36,6 +36,8 @@ public static class Phone
         Essentials.Install(typeof(SecureStorage), new FileSecureStorage(folder));
         Essentials.Install(typeof(DeviceInfo), new HostDeviceInfo());
         Essentials.Install(typeof(AppInfo), new HostAppInfo(appAssembly));
+        Essentials.Install(typeof(Microsoft.Maui.Authentication.WebAuthenticator), new TypedWebAuthenticator());
+        Essentials.Install(typeof(Launcher), new HostLauncher());
         return UiThread;
     }
 }

@@ -22,6 +22,7 @@ public static class StandInServer
         ContentEndpoints.Map(app);
         GeocodingEndpoints.Map(app);
         MailEndpoints.Map(app);
+        RegisterEndpoints.Map(app);
         return app;
     }
 

@@ -2,6 +2,7 @@ using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Builder;
 using Stubs.Server;
 using TalroNor.Host;
+using TalroNor.Interfaces;
 using Xunit;
 
 // MAUI keeps the app and its dispatcher in static state: the tests run one at a time on one app start.
@@ -47,6 +48,15 @@ public sealed class AppFixture : IDisposable
         Host.Screen().Split('\n').Where(line => line.Contains(text, StringComparison.OrdinalIgnoreCase))
             .Select(line => int.Parse(line[..line.IndexOf('.')])).First();
 
+    /// <summary>Taps the first screen line that holds the text (e.g. "[SIGN IN]").</summary>
+    public void Tap(string text) => Host.Tap(Find(text));
+
+    /// <summary>Types into the entry whose placeholder is field (e.g. "Email address").</summary>
+    public void Type(string field, string text) => Host.Type(Find(field + ":"), text);
+
+    /// <summary>The signed-in member the app keeps (IProfileService.Pax), null when signed out.</summary>
+    public IProfileService Profile => Host.MauiApp.Services.GetRequiredService<IProfileService>();
+
     /// <summary>
     /// Signs in as a user does from the start: back to the landing page, Sign in, e-mail and password, Sign in.
     /// Returns what the app printed (e.g. "Navigation to HomePage refused" while Home is not in the app).
@@ -54,11 +64,18 @@ public sealed class AppFixture : IDisposable
     public string SignIn(string email = Jane, string password = Password) => Printed(() =>
     {
         Host.Go("//LandingPage");
-        Host.Tap(Find("[SIGN IN]"));
-        Host.Type(Find("Email address:"), email);
-        Host.Type(Find("Password:"), password);
-        Host.Tap(Find("[SIGN IN]"));
+        Tap("[SIGN IN]");
+        Type("Email address", email);
+        Type("Password", password);
+        Tap("[SIGN IN]");
     });
+
+    /// <summary>Signs out from the flyout menu, which ends on the landing page.</summary>
+    public void SignOut()
+    {
+        Host.Menu();
+        Tap("[Sign out]");
+    }
 
     /// <summary>The last mail or text message the server sent to an e-mail address or mobile number (its outbox).</summary>
     public JsonNode LastMessage(string to)

@@ -1,3 +1,4 @@
+using Core.Services.Login;
 using Xunit;
 
 namespace TalroNor.Tests;
@@ -6,17 +7,22 @@ namespace TalroNor.Tests;
 public class LoginTests(AppFixture app)
 {
     [Fact]
-    public void TheRightPasswordSignsInAndAWrongOneShowsTheError()
+    public void TheRightPasswordSignsInAWrongOneShowsTheErrorAndSignOutEndsTheSession()
     {
-        string printed = app.SignIn(AppFixture.Jane, "Wrong#2025");
+        app.SignIn(AppFixture.Jane, "Wrong#2025");
         Assert.Equal("LoginPage", app.Host.CurrentPage.GetType().Name);
         Assert.Contains("The username password dont match", app.Host.Screen());
 
-        printed = app.SignIn();
+        string printed = app.SignIn();
 
         string page = app.Host.CurrentPage.GetType().Name;
         Assert.True(page == "HomePage" || printed.Contains("Navigation to HomePage refused"), $"on {page}, printed: {printed}");
-        Assert.Equal(1001, app.Host.MauiApp.Services.GetRequiredService<TalroNor.Interfaces.IProfileService>().Pax.PaxId);
-        app.Host.Go("//LandingPage");
+        Assert.Equal(1001, app.Profile.Pax.PaxId);
+
+        app.SignOut();
+
+        Assert.Equal("LandingPage", app.Host.CurrentPage.GetType().Name);
+        Assert.Null(app.Profile.Pax);
+        Assert.False(new LoginService().IsAuthenticated());
     }
 }

@@ -22,6 +22,13 @@ public partial class App : Application
 
     protected override Window CreateWindow(IActivationState activationState) => new Window(new AppShell(_services));
 
+    /// <summary>A link the app is opened with (the sign-in or password-reset link from the server's mail).</summary>
+    protected override async void OnAppLinkRequestReceived(Uri uri)
+    {
+        base.OnAppLinkRequestReceived(uri);
+        await Helpers.DeepLinkHelper.Open(uri);
+    }
+
     /// <summary>A style dictionary without code-behind, found by its file name among the app's XAML resources.</summary>
     private static ResourceDictionary LoadDictionary(string fileName)
     {

@@ -1,3 +1,6 @@
+using Core.Interfaces.Login;
+using TalroNor.Interfaces;
+using TalroNor.Resources.Text;
 using TalroNor.Views;
 
 namespace TalroNor;
@@ -11,7 +14,7 @@ public class AppShell : Shell
     public static readonly string[] Routes =
     {
         "LoginPage", "JoinNowPage", "RegisterPage", "CreatePasswordPage", "ResetPasswordPage",
-        "LoginWithoutPasswordPage", "OTPSelectMethodPage", "OTPEmailPage", "ProfileVerificationPage",
+        "LoginWithoutPasswordPage", "OTPSelectMethodPage", "OTPEmailPage", "OTPTextPage", "ProfileVerificationPage",
         "HomePage", "OffersPage", "RewardsPage", "MySpecialistPage", "GalleryPage", "ProfilePage", "ISIPage",
         "EarnPointsPage", "HowAspireWorksPage", "GiftCertificatesPage", "AvailableCertificatesPage",
         "SurveyHistoryPage", "ActivitySummaryPage", "CreateBeforeAndAfterPhotosPage",
@@ -27,6 +30,17 @@ public class AppShell : Shell
 
         foreach (var route in Routes)
             Routing.RegisterRoute(route, new PageRouteFactory(services, route));
+
+        FlyoutFooter = new Button { Text = TextResources.SignOut, Command = new Command(async () => await SignOut(services)) };
+    }
+
+    /// <summary>Sign out (the flyout menu's footer): the server ends the session, the app forgets the member, back to the start.</summary>
+    private async Task SignOut(IServiceProvider services)
+    {
+        await services.GetRequiredService<ILoginService>().Logout();
+        services.GetRequiredService<IProfileService>().Pax = null;
+        FlyoutIsPresented = false;
+        await GoToAsync("//LandingPage");
     }
 
     /// <summary>Resolves TalroNor.Views.{route} from the services; a page not in the app is reported, not created.</summary>

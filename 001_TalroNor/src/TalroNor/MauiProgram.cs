@@ -40,6 +40,22 @@ public static class MauiProgram
         builder.Services.AddTransient<LandingViewModel>();
         builder.Services.AddTransient<LoginPage>();
         builder.Services.AddTransient<LoginViewModel>();
+        builder.Services.AddTransient<JoinNowPage>();
+        builder.Services.AddTransient<JoinNowViewModel>();
+        builder.Services.AddTransient<RegisterPage>();
+        builder.Services.AddTransient<RegisterViewModel>();
+        builder.Services.AddTransient<LoginWithoutPasswordPage>();
+        builder.Services.AddTransient<LoginWithoutPasswordViewModel>();
+        builder.Services.AddTransient<OTPSelectMethodPage>();
+        builder.Services.AddTransient<OTPSelectMethodViewModel>();
+        builder.Services.AddTransient<OTPEmailPage>();
+        builder.Services.AddTransient<OTPEmailViewModel>();
+        builder.Services.AddTransient<OTPTextPage>();
+        builder.Services.AddTransient<OTPTextViewModel>();
+        builder.Services.AddTransient<CreatePasswordPage>();
+        builder.Services.AddTransient<CreatePasswordViewModel>();
+        builder.Services.AddTransient<ResetPasswordPage>();
+        builder.Services.AddTransient<ResetPasswordViewModel>();
 
         return builder.Build();
     }

@@ -17,6 +17,8 @@ namespace Core.Commons;
 //   GET  authenticate/methods?email=&requestType=
 //   POST magic-link/verify?token=&methodId=&requestType=
 //   POST otp-sms/verify?code=&methodId=&requestType=
+//   POST users/register
+//   POST users/password?token=
 // GeocodingGoogleMaps is absolute: {GEOCODING_API_URL}maps/api/geocode/json?address=&key=
 public static class Endpoints
 {
@@ -63,6 +65,11 @@ public static class Endpoints
 
     public static string VerifySMS(string code, int methodId, string requestType) =>
         "otp-sms/verify" + Query(("code", code), ("methodId", methodId), ("requestType", requestType));
+
+    public static string Register() => "users/register";
+
+    /// <summary>Sets a new password; the token is the one the password-reset link carries.</summary>
+    public static string NewPassword(string token) => "users/password" + Query(("token", token));
 
     /// <summary>Google's documented form, on GEOCODING_API_URL.</summary>
     public static string GeocodingGoogleMaps(string address) =>

@@ -1,6 +1,7 @@
 using Core.Models.Login;
 using Core.Models.Login.Request;
 using Core.Models.Login.Response;
+using Core.Models.Register;
 
 namespace Core.Interfaces.Login;
 
@@ -17,4 +18,6 @@ public interface ILoginService
     Task<object> VerifySMSCode(string code, int methodId, string requestType);
     Task Logout();
     Task ResetPassword(string email);
+    Task<LoginResponseDTO> Register(RegisterRequestDTO request);
+    Task<SysUserDTO> SetNewPassword(string token, string password);
 }

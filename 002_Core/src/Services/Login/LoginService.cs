@@ -4,6 +4,7 @@ using Core.Interfaces.Login;
 using Core.Models.Login;
 using Core.Models.Login.Request;
 using Core.Models.Login.Response;
+using Core.Models.Register;
 using Core.Services.Rest;
 using Newtonsoft.Json.Linq;
 using Core.Commons;
@@ -141,6 +142,28 @@ namespace Core.Services.Login
             // Email is sent as an empty string rather than null. The address goes through
             // ValidateCNS and is sent as UserName.
             await PostAsync<ResetPasswordRequestDTO, string>($"users/gal-password-reset", request);
+        }
+
+        public async Task<LoginResponseDTO> Register(RegisterRequestDTO request)
+        {
+            Dictionary<string, string[]> headers = new Dictionary<string, string[]>() { {"Platform", new string[] { "Mobile" }} };
+
+            // The server signs the new member in: the answer is a login response.
+            var response = await PostAsync<RegisterRequestDTO, LoginResponseDTO>(Endpoints.Register(), request, null, headers);
+
+            if (!string.IsNullOrWhiteSpace(response?.AuthToken))
+            {
+                SetAuthToken(response.AuthToken);
+            }
+
+            return response;
+        }
+
+        public async Task<SysUserDTO> SetNewPassword(string token, string password)
+        {
+            // The answer names the account (sysUserName) whose password was set; null or empty when refused.
+            SysUserDTO request = new SysUserDTO() { Password = password };
+            return await PostAsync<SysUserDTO, SysUserDTO>(Endpoints.NewPassword(token), request);
         }
 
         private string ValidateCNS(string email)
