@@ -34,6 +34,10 @@ public static class MauiProgram
 
         // App services
         builder.Services.AddSingleton<IProfileService, ProfileService>();
+#if ANDROID
+        builder.Services.AddSingleton<IFirebaseRemoteConfigService, Platforms.Android.Services.FirebaseRemoteConfigService>();
+        builder.Services.AddSingleton<IOpenAppInStoreService, Platforms.Android.Services.OpenAppInStoreService>();
+#endif
 
         // Pages and their view models
         builder.Services.AddTransient<LandingPage>();
