@@ -10,7 +10,7 @@ namespace TalroNor.Host;
 
 public sealed class AppHost : IDisposable
 {
-    public const string Help = "commands: type N <text> | tap N | go <route> | link <url> | back | quit";
+    public const string Help = "commands: type N <text> (a date: MM/dd/yyyy; a list: one of its items) | tap N | go <route> | link <url> | menu | back | quit";
 
     static readonly TimeSpan SettleTimeout = TimeSpan.FromSeconds(30);
     static readonly MethodInfo SendTapped = typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -68,6 +68,7 @@ public sealed class AppHost : IDisposable
                 case "go" when parts.Length == 2: Go(parts[1]); break;
                 case "link" when parts.Length == 2: Link(parts[1]); break;
                 case "back": Go(".."); break;
+                case "menu": Menu(); break;
                 default: return Help;
             }
         }
@@ -82,8 +83,10 @@ public sealed class AppHost : IDisposable
     {
         ui.Run(() =>
         {
-            if (Item(number).Target is Picker picker)
-                picker.SelectedIndex = picker.Items.IndexOf(text) is >= 0 and var index ? index : throw new ArgumentException($"{number} has no item \"{text}\"");
+            if (Item(number).Target is DatePicker picker)
+                picker.Date = DateTime.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
+            else if (Item(number).Target is Picker list)
+                list.SelectedIndex = list.Items.IndexOf(text) is >= 0 and var index ? index : throw new ArgumentException($"{number} has no item \"{text}\"");
             else
                 ((InputView)Item(number).Target).Text = text;
         });
@@ -117,6 +120,13 @@ public sealed class AppHost : IDisposable
         Settle();
     }
 
+    /// <summary>Opens the shell's flyout menu (a swipe from the edge, or the page's menu icon).</summary>
+    public void Menu()
+    {
+        ui.Run(() => Shell.Current.FlyoutIsPresented = true);
+        Settle();
+    }
+
     public void Link(string url)
     {
         ui.Run(() => App.SendOnAppLinkRequestReceived(new Uri(url)));
@@ -130,14 +140,21 @@ public sealed class AppHost : IDisposable
         var text = new StringBuilder($"== {CurrentPage?.GetType().Name} ==\n");
         if (Popup.Current != null)
             text.Append("(popup)\n");
-        Walk((Element)Popup.Current ?? CurrentPage, text);
+        if (Popup.Current == null && Shell.Current?.FlyoutIsPresented == true)
+        {
+            text.Append("(menu)\n");
+            Walk(Shell.Current.FlyoutHeader as Element, text);
+            Walk(Shell.Current.FlyoutFooter as Element, text);
+        }
+        else
+            Walk((Element)Popup.Current ?? CurrentPage, text);
         return text.ToString().TrimEnd();
     });
 
     /// <summary>Waits until the app is idle, then lets a newly shown page load and appear, as a phone's screen does.</summary>
     public void Settle()
     {
-        ui.WaitIdle(SettleTimeout);
+        WaitIdle();
         ui.Run(() =>
         {
             var page = CurrentPage;
@@ -149,7 +166,16 @@ public sealed class AppHost : IDisposable
                 SendLoaded.Invoke(page, null);
             page?.SendAppearing();
         });
-        ui.WaitIdle(SettleTimeout);
+        WaitIdle();
+    }
+
+    /// <summary>Waits for the app to be idle, but not for an open popup: the work that opened it waits for the user.</summary>
+    void WaitIdle()
+    {
+        var end = DateTime.UtcNow + SettleTimeout;
+        while (!ui.WaitIdle(TimeSpan.FromMilliseconds(200)) && Popup.Current == null && DateTime.UtcNow < end)
+        {
+        }
     }
 
     (Element Target, View Owner) Item(int number) =>
@@ -189,6 +215,7 @@ public sealed class AppHost : IDisposable
         RadioButton radio => $"({(radio.IsChecked ? "o" : " ")}) {radio.Content}",
         Button button => $"[{Shown(button.Text, button.TextTransform)}]" + (button.IsEnabled ? "" : " (disabled)"),
         InputView input => $"{input.Placeholder}: {input.Text}",
+        DatePicker picker => $"date: {picker.Date?.ToString(picker.Format, System.Globalization.CultureInfo.InvariantCulture)}",
         Picker picker => $"{picker.Title}: {picker.SelectedItem} ({string.Join(" | ", picker.Items)})",
         Label label => Recognizers(label).Any() ? $"<{LabelText(label)}>" : LabelText(label),
         // A tap on a whole form (e.g. to hide the keyboard) leaves its fields and buttons to be shown one by one.

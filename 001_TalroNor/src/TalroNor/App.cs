@@ -22,6 +22,13 @@ public partial class App : Application
 
     protected override Window CreateWindow(IActivationState activationState) => new Window(new AppShell(_services));
 
+    /// <summary>A link the app is opened with (the sign-in or password-reset link from the server's mail).</summary>
+    protected override async void OnAppLinkRequestReceived(Uri uri)
+    {
+        base.OnAppLinkRequestReceived(uri);
+        await Helpers.DeepLinkHelper.Open(uri);
+    }
+
 #if ANDROID
     /// <summary>On Android the remote config is set up and fetched when the app starts.</summary>
     protected override async void OnStart()
