@@ -10,7 +10,7 @@ namespace TalroNor.Host;
 
 public sealed class AppHost : IDisposable
 {
-    public const string Help = "commands: type N <text> | tap N | go <route> | link <url> | back | quit";
+    public const string Help = "commands: type N <text> (a date: MM/dd/yyyy; a list: one of its items) | tap N | go <route> | link <url> | menu | back | quit";
 
     static readonly TimeSpan SettleTimeout = TimeSpan.FromSeconds(30);
     static readonly MethodInfo SendTapped = typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -68,6 +68,7 @@ public sealed class AppHost : IDisposable
                 case "go" when parts.Length == 2: Go(parts[1]); break;
                 case "link" when parts.Length == 2: Link(parts[1]); break;
                 case "back": Go(".."); break;
+                case "menu": Menu(); break;
                 default: return Help;
             }
         }
@@ -87,8 +88,8 @@ public sealed class AppHost : IDisposable
                 picker.Date = DateTime.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
                 picker.IsOpen = false;
             }
-            else if (Item(number).Target is Picker choices)
-                choices.SelectedIndex = Choice(choices, text);
+            else if (Item(number).Target is Picker list)
+                list.SelectedIndex = list.Items.IndexOf(text) is >= 0 and var index ? index : throw new ArgumentException($"{number} has no item \"{text}\"");
             else
                 ((InputView)Item(number).Target).Text = text;
         });
@@ -125,6 +126,13 @@ public sealed class AppHost : IDisposable
         Settle();
     }
 
+    /// <summary>Opens the shell's flyout menu (a swipe from the edge, or the page's menu icon).</summary>
+    public void Menu()
+    {
+        ui.Run(() => Shell.Current.FlyoutIsPresented = true);
+        Settle();
+    }
+
     public void Link(string url)
     {
         ui.Run(() => App.SendOnAppLinkRequestReceived(new Uri(url)));
@@ -138,14 +146,21 @@ public sealed class AppHost : IDisposable
         var text = new StringBuilder($"== {CurrentPage?.GetType().Name} ==\n");
         if (Popup.Current != null)
             text.Append("(popup)\n");
-        Walk((Element)Popup.Current ?? CurrentPage, text);
+        if (Popup.Current == null && Shell.Current?.FlyoutIsPresented == true)
+        {
+            text.Append("(menu)\n");
+            Walk(Shell.Current.FlyoutHeader as Element, text);
+            Walk(Shell.Current.FlyoutFooter as Element, text);
+        }
+        else
+            Walk((Element)Popup.Current ?? CurrentPage, text);
         return text.ToString().TrimEnd();
     });
 
     /// <summary>Waits until the app is idle, then lets a newly shown page load and appear, as a phone's screen does.</summary>
     public void Settle()
     {
-        ui.WaitIdle(SettleTimeout);
+        WaitIdle();
         ui.Run(() =>
         {
             var page = CurrentPage;
@@ -157,7 +172,16 @@ public sealed class AppHost : IDisposable
                 SendLoaded.Invoke(page, null);
             page?.SendAppearing();
         });
-        ui.WaitIdle(SettleTimeout);
+        WaitIdle();
+    }
+
+    /// <summary>Waits for the app to be idle, but not for an open popup: the work that opened it waits for the user.</summary>
+    void WaitIdle()
+    {
+        var end = DateTime.UtcNow + SettleTimeout;
+        while (!ui.WaitIdle(TimeSpan.FromMilliseconds(200)) && Popup.Current == null && DateTime.UtcNow < end)
+        {
+        }
     }
 
     (Element Target, View Owner) Item(int number) =>
@@ -199,7 +223,7 @@ public sealed class AppHost : IDisposable
         Button button => $"[{Shown(button.Text, button.TextTransform)}]" + (button.IsEnabled ? "" : " (disabled)"),
         InputView input => $"{input.Placeholder}: {input.Text}",
         DatePicker picker => $"date: {picker.Date?.ToString(picker.Format, System.Globalization.CultureInfo.InvariantCulture)}",
-        Picker picker => $"{picker.Title}: {(picker.SelectedIndex >= 0 ? picker.Items[picker.SelectedIndex] : "")} (choose: {string.Join(" | ", picker.Items)})",
+        Picker picker => $"{picker.Title}: {picker.SelectedItem} ({string.Join(" | ", picker.Items)})",
         Image { Source: UriImageSource image } => $"image {image.Uri}",
         Label label => Recognizers(label).Any() ? $"<{LabelText(label)}>" : LabelText(label),
         // A tap on a whole form (e.g. to hide the keyboard) leaves its fields and buttons to be shown one by one.
@@ -234,14 +258,6 @@ public sealed class AppHost : IDisposable
         foreach (var view in views)
             view.Parent = list;
         return views;
-    }
-
-    /// <summary>The picker's choice whose text is the text typed (else the first that holds it).</summary>
-    static int Choice(Picker picker, string text)
-    {
-        int index = picker.Items.IndexOf(picker.Items.FirstOrDefault(i => string.Equals(i, text, StringComparison.OrdinalIgnoreCase))
-            ?? picker.Items.FirstOrDefault(i => i.Contains(text, StringComparison.OrdinalIgnoreCase)));
-        return index >= 0 ? index : throw new ArgumentException($"no choice '{text}'");
     }
 
     static string LabelText(Label label) =>

@@ -41,7 +41,7 @@ public class HomeTests(AppFixture app)
         app.SignIn();
         int before = Jane.Points.Sum(p => p.Amount);
 
-        app.Host.Type(app.Find("Select an amount:"), "200 points");
+        app.Host.Type(app.Find("Select an amount:"), "200 points For a $10 reward");
         app.Host.Tap(app.Find("[REDEEM]"));
         Assert.Contains("You have successfully redeemed points", app.Host.Screen());
         app.Host.Tap(app.Find("[Ok]"));

@@ -17,6 +17,9 @@ namespace Core.Commons;
 //   GET  authenticate/methods?email=&requestType=
 //   POST magic-link/verify?token=&methodId=&requestType=
 //   POST otp-sms/verify?code=&methodId=&requestType=
+//   POST users/register
+//   POST users/password?token=
+//   GET  pax/{paxId}/surveys
 //   POST pax/{paxId}/certificates/purchase
 // GeocodingGoogleMaps is absolute: {GEOCODING_API_URL}maps/api/geocode/json?address=&key=
 public static class Endpoints
@@ -65,6 +68,11 @@ public static class Endpoints
     public static string VerifySMS(string code, int methodId, string requestType) =>
         "otp-sms/verify" + Query(("code", code), ("methodId", methodId), ("requestType", requestType));
 
+    public static string Register() => "users/register";
+
+    /// <summary>Sets a new password; the token is the one the password-reset link carries.</summary>
+    public static string NewPassword(string token) => "users/password" + Query(("token", token));
+
     /// <summary>Google's documented form, on GEOCODING_API_URL.</summary>
     public static string GeocodingGoogleMaps(string address) =>
         $"{GEOCODING_URL}maps/api/geocode/json" + Query(("address", address), ("key", GEOCODING_API_KEY));
@@ -79,4 +87,6 @@ public static class Endpoints
             .Select(p => $"{p.Key}={Uri.EscapeDataString(Convert.ToString(p.Value, CultureInfo.InvariantCulture))}").ToList();
         return set.Count == 0 ? "" : "?" + string.Join("&", set);
     }
+
+    public static string SurveyHistory(int paxId) => $"pax/{paxId}/surveys";
 }
