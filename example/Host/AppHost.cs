@@ -10,7 +10,7 @@ namespace TalroNor.Host;
 
 public sealed class AppHost : IDisposable
 {
-    public const string Help = "commands: type N <text> (a list: one of its choices) | tap N | go <route> | link <url> | back | quit";
+    public const string Help = "commands: type N <text> (a date: MM/dd/yyyy; a list: one of its items) | tap N | go <route> | link <url> | menu | back | quit";
 
     static readonly TimeSpan SettleTimeout = TimeSpan.FromSeconds(30);
     static readonly MethodInfo SendTapped = typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -68,6 +68,7 @@ public sealed class AppHost : IDisposable
                 case "go" when parts.Length == 2: Go(parts[1]); break;
                 case "link" when parts.Length == 2: Link(parts[1]); break;
                 case "back": Go(".."); break;
+                case "menu": Menu(); break;
                 default: return Help;
             }
         }
@@ -82,8 +83,13 @@ public sealed class AppHost : IDisposable
     {
         ui.Run(() =>
         {
-            if (Item(number).Target is Picker picker)
-                picker.SelectedIndex = picker.Items.IndexOf(text) is >= 0 and var index ? index : throw new ArgumentException($"{number} has no choice '{text}'");
+            if (Item(number).Target is DatePicker picker)
+            {
+                picker.Date = DateTime.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
+                picker.IsOpen = false;
+            }
+            else if (Item(number).Target is Picker list)
+                list.SelectedIndex = list.Items.IndexOf(text) is >= 0 and var index ? index : throw new ArgumentException($"{number} has no item \"{text}\"");
             else
                 ((InputView)Item(number).Target).Text = text;
         });
@@ -103,6 +109,9 @@ public sealed class AppHost : IDisposable
                 case CheckBox box: box.IsChecked = !box.IsChecked; break;
                 case RadioButton radio: radio.IsChecked = true; break;
                 default:
+                    // A touch goes through an input-transparent view to the one under it.
+                    while (!Recognizers(target).Any() && target is VisualElement { InputTransparent: true } && target.Parent is View under)
+                        (target, owner) = (under, under);
                     var tap = Recognizers(target).FirstOrDefault() ?? throw new InvalidOperationException($"{number} is not tappable");
                     SendTapped.Invoke(tap, new object[] { owner, null });
                     break;
@@ -114,6 +123,13 @@ public sealed class AppHost : IDisposable
     public void Go(string route)
     {
         ui.Run(() => Shell.Current.GoToAsync(route)).GetAwaiter().GetResult();
+        Settle();
+    }
+
+    /// <summary>Opens the shell's flyout menu (a swipe from the edge, or the page's menu icon).</summary>
+    public void Menu()
+    {
+        ui.Run(() => Shell.Current.FlyoutIsPresented = true);
         Settle();
     }
 
@@ -130,14 +146,21 @@ public sealed class AppHost : IDisposable
         var text = new StringBuilder($"== {CurrentPage?.GetType().Name} ==\n");
         if (Popup.Current != null)
             text.Append("(popup)\n");
-        Walk((Element)Popup.Current ?? CurrentPage, text);
+        if (Popup.Current == null && Shell.Current?.FlyoutIsPresented == true)
+        {
+            text.Append("(menu)\n");
+            Walk(Shell.Current.FlyoutHeader as Element, text);
+            Walk(Shell.Current.FlyoutFooter as Element, text);
+        }
+        else
+            Walk((Element)Popup.Current ?? CurrentPage, text);
         return text.ToString().TrimEnd();
     });
 
     /// <summary>Waits until the app is idle, then lets a newly shown page load and appear, as a phone's screen does.</summary>
     public void Settle()
     {
-        ui.WaitIdle(SettleTimeout, WaitingOnUser);
+        WaitIdle();
         ui.Run(() =>
         {
             var page = CurrentPage;
@@ -149,18 +172,25 @@ public sealed class AppHost : IDisposable
                 SendLoaded.Invoke(page, null);
             page?.SendAppearing();
         });
-        ui.WaitIdle(SettleTimeout, WaitingOnUser);
+        WaitIdle();
     }
 
-    /// <summary>An open popup waits on the user: the command that opened it is left awaiting.</summary>
-    static bool WaitingOnUser() => Popup.Current != null;
+    /// <summary>Waits for the app to be idle, but not for an open popup: the work that opened it waits for the user.</summary>
+    void WaitIdle()
+    {
+        var end = DateTime.UtcNow + SettleTimeout;
+        while (!ui.WaitIdle(TimeSpan.FromMilliseconds(200)) && Popup.Current == null && DateTime.UtcNow < end)
+        {
+        }
+    }
 
     (Element Target, View Owner) Item(int number) =>
         number >= 1 && number <= items.Count ? items[number - 1] : throw new ArgumentException($"no item {number}; the screen has {items.Count}");
 
     void Walk(Element element, StringBuilder text)
     {
-        if (element == null || element is VisualElement { IsVisible: false })
+        // A hidden picker shows while it is open (its dialog).
+        if (element == null || element is VisualElement { IsVisible: false } and not DatePicker { IsOpen: true })
             return;
         var line = Describe(element);
         if (line != null)
@@ -171,23 +201,12 @@ public sealed class AppHost : IDisposable
                     Add(span, label, $"<{span.Text}>", text);
             return;
         }
-        var children = element is ItemsView list ? Realized(list) : ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>();
+        var children = element is ItemsView list ? ItemViews(list) : ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>();
         if (element is Grid)
             children = children.OrderBy(Grid.GetRow).ThenBy(Grid.GetColumn);
         foreach (var child in children.ToList())
             Walk(child, text);
     }
-
-    /// <summary>A list's items, each made from its item template as a phone's list shows them (with no screen, none are made).</summary>
-    static IEnumerable<Element> Realized(ItemsView list) =>
-        (list.ItemsSource?.Cast<object>() ?? []).Select(item =>
-        {
-            var template = list.ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, list) : list.ItemTemplate;
-            var view = template?.CreateContent() as View ?? new Label { Text = item?.ToString() };
-            view.BindingContext = item;
-            view.Parent = list;
-            return view;
-        });
 
     void Add(Element target, View owner, string line, StringBuilder text)
     {
@@ -203,7 +222,9 @@ public sealed class AppHost : IDisposable
         RadioButton radio => $"({(radio.IsChecked ? "o" : " ")}) {radio.Content}",
         Button button => $"[{Shown(button.Text, button.TextTransform)}]" + (button.IsEnabled ? "" : " (disabled)"),
         InputView input => $"{input.Placeholder}: {input.Text}",
-        Picker picker => $"{picker.Title}: {picker.SelectedItem switch { null => "", _ => picker.Items[picker.SelectedIndex] }} (choices: {string.Join(" | ", picker.Items)})",
+        DatePicker picker => $"date: {picker.Date?.ToString(picker.Format, System.Globalization.CultureInfo.InvariantCulture)}",
+        Picker picker => $"{picker.Title}: {(picker.SelectedIndex >= 0 ? picker.Items[picker.SelectedIndex] : null)} ({string.Join(" | ", picker.Items)})",
+        Image { Source: UriImageSource image } => $"image {image.Uri}",
         Label label => Recognizers(label).Any() ? $"<{LabelText(label)}>" : LabelText(label),
         // A tap on a whole form (e.g. to hide the keyboard) leaves its fields and buttons to be shown one by one.
         View view when Recognizers(view).Any() && !view.GetVisualTreeDescendants().Any(d => d is InputView or Button) => $"<{Caption(view)}>",
@@ -216,6 +237,27 @@ public sealed class AppHost : IDisposable
         var inside = view.GetVisualTreeDescendants();
         var texts = inside.OfType<Label>().Select(LabelText).ToList();
         return string.Join(" ", texts.Count > 0 ? texts : inside.OfType<Image>().Select(i => (i.Source as FileImageSource)?.File ?? "image"));
+    }
+
+    /// <summary>
+    /// The views a list (CollectionView, CarouselView) shows: one from its item template per item, or its empty view.
+    /// The phone's renderer makes them; here they are made afresh for each screen.
+    /// </summary>
+    static IEnumerable<Element> ItemViews(ItemsView list)
+    {
+        var items = list.ItemsSource?.Cast<object>().ToList() ?? new();
+        var views = items.Select(item =>
+        {
+            var template = list.ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, list) : list.ItemTemplate;
+            var view = (View)template?.CreateContent() ?? new Label { Text = item?.ToString() };
+            view.BindingContext = item;
+            return view;
+        }).ToList();
+        if (items.Count == 0 && (list.EmptyView as View ?? list.EmptyViewTemplate?.CreateContent() as View) is { } empty)
+            views.Add(empty);
+        foreach (var view in views)
+            view.Parent = list;
+        return views;
     }
 
     static string LabelText(Label label) =>

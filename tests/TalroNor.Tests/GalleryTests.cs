@@ -16,14 +16,15 @@ public class GalleryTests(AppFixture app)
     public void PhotosAreTakenAttachedToATreatmentReviewedAndDeleted()
     {
         app.SignIn();
-        app.Host.Go("GalleryPage");
+        app.Host.Tap(app.Find("<GALLERY>"));
+        Assert.Equal("GalleryPage", Page);
         Assert.DoesNotContain("[VIEW PHOTOS]", app.Host.Screen());
         app.Host.Tap(app.Find("<Before photos>"));
         app.Host.Tap(app.Find("<After photos>"));
 
         // The add-photos page: the new photo, a tile that takes another, and Jane's treatments from her activity.
         Assert.Equal("AddAfterPhotosPage", Page);
-        Assert.Contains($"(choices: {Day(-12)} | {Day(-200)})", app.Host.Screen());
+        Assert.Contains($"({Day(-12)} | {Day(-200)})", app.Host.Screen());
         app.Host.Tap(app.Find("camera_icon.png"));
         Assert.Equal(2, Count("/cache/photo_"));
         app.Host.Tap(app.Find("camera_icon.png") - 2);

@@ -47,6 +47,42 @@ public static class MauiProgram
         builder.Services.AddTransient<LandingViewModel>();
         builder.Services.AddTransient<LoginPage>();
         builder.Services.AddTransient<LoginViewModel>();
+        builder.Services.AddTransient<JoinNowPage>();
+        builder.Services.AddTransient<JoinNowViewModel>();
+        builder.Services.AddTransient<RegisterPage>();
+        builder.Services.AddTransient<RegisterViewModel>();
+        builder.Services.AddTransient<LoginWithoutPasswordPage>();
+        builder.Services.AddTransient<LoginWithoutPasswordViewModel>();
+        builder.Services.AddTransient<OTPSelectMethodPage>();
+        builder.Services.AddTransient<OTPSelectMethodViewModel>();
+        builder.Services.AddTransient<OTPEmailPage>();
+        builder.Services.AddTransient<OTPEmailViewModel>();
+        builder.Services.AddTransient<OTPTextPage>();
+        builder.Services.AddTransient<OTPTextViewModel>();
+        builder.Services.AddTransient<CreatePasswordPage>();
+        builder.Services.AddTransient<CreatePasswordViewModel>();
+        builder.Services.AddTransient<ResetPasswordPage>();
+        builder.Services.AddTransient<ResetPasswordViewModel>();
+        // Earn points, find a specialist and the favourite, survey history (jobs 12-14)
+        builder.Services.AddTransient<EarnPointsPage>();
+        builder.Services.AddTransient<EarnPointsViewModel>();
+        builder.Services.AddTransient<MySpecialistPage>();
+        builder.Services.AddTransient<ScannerPageViewModel>();
+        builder.Services.AddTransient<SurveyHistoryPage>();
+        builder.Services.AddTransient<SurveyHistoryViewModel>();
+        // Home, rewards, certificates, gift-certificate cart, activity summary (issue 6)
+        builder.Services.AddTransient<HomePage>();
+        builder.Services.AddTransient<HomeViewModel>();
+        builder.Services.AddTransient<RewardsPage>();
+        builder.Services.AddTransient<RewardsViewModel>();
+        builder.Services.AddTransient<AvailableCertificatesPage>();
+        builder.Services.AddTransient<AvailableCertificatesViewModel>();
+        builder.Services.AddTransient<GiftCertificatesPage>();
+        builder.Services.AddTransient<GiftCertificatesViewModel>();
+        builder.Services.AddTransient<ActivitySummaryPage>();
+        builder.Services.AddTransient<ActivitySummaryViewModel>();
+        builder.Services.AddTransient<HowAspireWorksPage>();
+        builder.Services.AddTransient<HowAspireWorksViewModel>();
         // Before/after photos (gallery)
         builder.Services.AddTransient<GalleryPage>();
         builder.Services.AddTransient<GalleryViewModel>();
