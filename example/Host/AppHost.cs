@@ -95,6 +95,7 @@ public sealed class AppHost : IDisposable
             {
                 case Button button: button.SendClicked(); break;
                 case CheckBox box: box.IsChecked = !box.IsChecked; break;
+                case Switch toggle: toggle.IsToggled = !toggle.IsToggled; break;
                 case RadioButton radio: radio.IsChecked = true; break;
                 default:
                     var tap = Recognizers(target).FirstOrDefault() ?? throw new InvalidOperationException($"{number} is not tappable");
@@ -131,7 +132,8 @@ public sealed class AppHost : IDisposable
     /// <summary>Waits until the app is idle, then lets a newly shown page load and appear, as a phone's screen does.</summary>
     public void Settle()
     {
-        ui.WaitIdle(SettleTimeout);
+        // An open popup waits for the user: what its command does after it is closed comes with the next command.
+        ui.WaitIdle(SettleTimeout, () => Popup.Current != null);
         ui.Run(() =>
         {
             var page = CurrentPage;
@@ -143,7 +145,7 @@ public sealed class AppHost : IDisposable
                 SendLoaded.Invoke(page, null);
             page?.SendAppearing();
         });
-        ui.WaitIdle(SettleTimeout);
+        ui.WaitIdle(SettleTimeout, () => Popup.Current != null);
     }
 
     (Element Target, View Owner) Item(int number) =>
@@ -179,6 +181,7 @@ public sealed class AppHost : IDisposable
     {
         Kit.CheckBox box => $"[{(box.IsChecked ? "x" : " ")}] {box.Text}",
         Kit.RadioButton radio => $"({(radio.IsChecked ? "o" : " ")}) {radio.Text}",
+        Switch toggle => $"switch: {(toggle.IsToggled ? "on" : "off")}",
         CheckBox box => $"[{(box.IsChecked ? "x" : " ")}]",
         RadioButton radio => $"({(radio.IsChecked ? "o" : " ")}) {radio.Content}",
         Button button => $"[{Shown(button.Text, button.TextTransform)}]" + (button.IsEnabled ? "" : " (disabled)"),

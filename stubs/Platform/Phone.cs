@@ -36,6 +36,7 @@ public static class Phone
         Essentials.Install(typeof(SecureStorage), new FileSecureStorage(folder));
         Essentials.Install(typeof(DeviceInfo), new HostDeviceInfo());
         Essentials.Install(typeof(AppInfo), new HostAppInfo(appAssembly));
+        Essentials.Install(typeof(Microsoft.Maui.Media.MediaPicker), new BlankPhotoPicker());
         return UiThread;
     }
 }

@@ -79,15 +79,16 @@ public sealed class UiThread : SynchronizationContext, IDispatcher, IDispatcherP
 
     /// <summary>
     /// Waits until nothing is queued or running on the UI thread and no async command is still
-    /// awaiting (false if that takes longer than the timeout).
+    /// awaiting, or else the app waits for the user (waitingForUser, e.g. a popup is open and a
+    /// command awaits its answer); false if that takes longer than the timeout.
     /// </summary>
-    public bool WaitIdle(TimeSpan timeout)
+    public bool WaitIdle(TimeSpan timeout, Func<bool> waitingForUser = null)
     {
         var end = DateTime.UtcNow + timeout;
         int quiet = 0;
         while (DateTime.UtcNow < end)
         {
-            quiet = Volatile.Read(ref running) == 0 ? quiet + 1 : 0;
+            quiet = Volatile.Read(ref running) == 0 || waitingForUser?.Invoke() == true ? quiet + 1 : 0;
             if (quiet >= 3)
                 return true;
             Thread.Sleep(20);

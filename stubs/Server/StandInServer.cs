@@ -22,6 +22,7 @@ public static class StandInServer
         ContentEndpoints.Map(app);
         GeocodingEndpoints.Map(app);
         MailEndpoints.Map(app);
+        ProfileEndpoints.Map(app);
         return app;
     }
 

@@ -2,12 +2,14 @@ using Core.Interfaces.Contentful;
 using Core.Interfaces.Database;
 using Core.Interfaces.GoogleMaps;
 using Core.Interfaces.Login;
+using Core.Interfaces.Profile;
 using Core.Interfaces.Rewards;
 using Core.Interfaces.Specialist;
 using Core.Services.Contentful;
 using Core.Services.Database;
 using Core.Services.GoogleMaps;
 using Core.Services.Login;
+using Core.Services.Profile;
 using Core.Services.Rewards;
 using Core.Services.Specialist;
 using TalroNor.Interfaces;
@@ -31,6 +33,7 @@ public static class MauiProgram
         builder.Services.AddSingleton<IMySpecialistService, MySpecialistService>();
         builder.Services.AddSingleton<IGeocodingService, GeocodingService>();
         builder.Services.AddSingleton<IContentfulService, ContentfulService>();
+        builder.Services.AddSingleton<IPaxProfileService, PaxProfileService>();
 
         // App services
         builder.Services.AddSingleton<IProfileService, ProfileService>();
@@ -44,6 +47,17 @@ public static class MauiProgram
         builder.Services.AddTransient<LandingViewModel>();
         builder.Services.AddTransient<LoginPage>();
         builder.Services.AddTransient<LoginViewModel>();
+
+        // Profile, offers, safety information, welcome promotion (jobs 16-17)
+        builder.Services.AddTransient<ProfileVerificationPage>();
+        builder.Services.AddTransient<ProfileVerificationViewModel>();
+        builder.Services.AddTransient<ProfilePage>();
+        builder.Services.AddTransient<ProfileViewModel>();
+        builder.Services.AddTransient<OffersPage>();
+        builder.Services.AddTransient<OffersViewModel>();
+        builder.Services.AddTransient<ISIPage>();
+        builder.Services.AddTransient<ISIViewModel>();
+        builder.Services.AddTransient<WelcomeViewModel>();
 
         return builder.Build();
     }

@@ -18,6 +18,8 @@ namespace Core.Commons;
 //   POST magic-link/verify?token=&methodId=&requestType=
 //   POST otp-sms/verify?code=&methodId=&requestType=
 // GeocodingGoogleMaps is absolute: {GEOCODING_API_URL}maps/api/geocode/json?address=&key=
+// The member's profile: GET/PUT pax/{paxId}/profile, pax/{paxId}/preferences, pax/{paxId}/attributes;
+//   GET/POST pax/{paxId}/picture (the image as multipart form field "Image")
 public static class Endpoints
 {
     /// <summary>Empty while TALRONOR_API_URL is unset, so requests then fail as with no server.</summary>
@@ -67,6 +69,16 @@ public static class Endpoints
     /// <summary>Google's documented form, on GEOCODING_API_URL.</summary>
     public static string GeocodingGoogleMaps(string address) =>
         $"{GEOCODING_URL}maps/api/geocode/json" + Query(("address", address), ("key", GEOCODING_API_KEY));
+
+    public static string PaxProfile(int paxId) => $"pax/{paxId}/profile";
+
+    /// <summary>The three e-mail opt-ins.</summary>
+    public static string CommunicationPreferences(int paxId) => $"pax/{paxId}/preferences";
+
+    /// <summary>The "more about me" answers.</summary>
+    public static string PaxAttributes(int paxId) => $"pax/{paxId}/attributes";
+
+    public static string ProfilePicture(int paxId) => $"pax/{paxId}/picture";
 
     private static string WithSlash(string url) => string.IsNullOrEmpty(url) || url.EndsWith("/") ? url ?? "" : url + "/";
 

@@ -15,7 +15,7 @@ public partial class TripleTabBarControl : ContentView
             returnType: typeof(string),
             defaultValue: string.Empty,
             defaultBindingMode: BindingMode.TwoWay,
-            declaringType:typeof(TabBarControl));
+            declaringType:typeof(TripleTabBarControl));
     
     #endregion
     
@@ -28,7 +28,7 @@ public partial class TripleTabBarControl : ContentView
             returnType: typeof(string),
             defaultValue: string.Empty,
             defaultBindingMode: BindingMode.TwoWay,
-            declaringType:typeof(TabBarControl));
+            declaringType:typeof(TripleTabBarControl));
     
     #endregion
     
@@ -41,7 +41,7 @@ public partial class TripleTabBarControl : ContentView
             returnType: typeof(string),
             defaultValue: string.Empty,
             defaultBindingMode: BindingMode.TwoWay,
-            declaringType:typeof(TabBarControl));
+            declaringType:typeof(TripleTabBarControl));
     
     #endregion
     
@@ -63,7 +63,7 @@ public partial class TripleTabBarControl : ContentView
             defaultValue: TabBarPositionEnum.Left,
             defaultBindingMode: BindingMode.TwoWay,
             propertyChanged: CurrentActiveTabBarPropertyChanged,
-            declaringType:typeof(TabBarControl));
+            declaringType:typeof(TripleTabBarControl));
 
     #endregion
 }

@@ -1,4 +1,5 @@
 using Core.Models.Common;
+using TalroNor.Models;
 
 namespace TalroNor.Interfaces;
 
@@ -6,4 +7,13 @@ namespace TalroNor.Interfaces;
 public interface IProfileService
 {
     PaxDTO Pax { get; set; }
+
+    /// <summary>The member's profile picture once loaded (the profile page loads and changes it), else null.</summary>
+    ImageSource Picture { get; set; }
+
+    /// <summary>Loads the member's picture from the server into Picture (null when there is none).</summary>
+    Task LoadPicture();
+
+    /// <summary>What a page header shows: the page's title with the member's name and picture.</summary>
+    ProfileHeaderDTO Header(string title, bool showCameraIcon = false);
 }

@@ -43,15 +43,15 @@ public partial class BaseViewModel : ObservableObject
     #region Commands
 
     /// <summary>
-    /// Goes to a page by its route name. A route the app can't open (its page isn't there) is
-    /// refused with a message instead of ending the app.
+    /// Goes to a page by its route name: a tab page (AppShell.TabRoutes) is switched to, any other page is pushed.
+    /// A route the app can't open (its page isn't there) is refused with a message instead of ending the app.
     /// </summary>
     [RelayCommand]
     async Task NavigateToShellPage(string route)
     {
         try
         {
-            await Shell.Current.GoToAsync(route);
+            await Shell.Current.GoToAsync(AppShell.TabRoutes.Contains(route) ? $"//{route}" : route);
         }
         catch (Exception e)
         {

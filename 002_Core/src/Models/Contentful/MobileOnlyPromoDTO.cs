@@ -51,5 +51,9 @@ namespace Core.Models.Contentful
         /// </summary>
         [JsonProperty(PropertyName = "termsAndConditions")]
         public TermsAndConditionsDTO TermsEntryLink { get; set; }
+
+        /// <summary>Today is one of the promotion's days (StartDate to EndDate).</summary>
+        [JsonIgnore]
+        public bool IsPromotionDay => DateTime.Today >= StartDate.Date && DateTime.Today <= EndDate.Date;
     }
 }

@@ -6,21 +6,14 @@ using CommunityToolkit.Maui.Views;
 using Microsoft.Maui;
 using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Controls;
-using TalroNor.Behaviors;
 using Core.Models;
-using TalroNor.Resources.Styles.Buttons;
-using TalroNor.Resources.Styles.Misc;
 using TalroNor.ViewModels;
-using TalroNor.Controls.Profile;
-using TalroNor.Views.Components;
 using CommunityToolkit.Maui.Converters;
 using TalroNor.Resources.Text;
 using Microsoft.Maui.Layouts;
-using TalroNor.Resources.Styles.Profile;
 using CommunityToolkit.Mvvm.Input;
 
 using Newtonsoft.Json;
-using TalroNor.Views.Popups;
 using RadioButton = InputKit.Shared.Controls.RadioButton;
 
 public partial class MoreAboutMeSection : ContentView

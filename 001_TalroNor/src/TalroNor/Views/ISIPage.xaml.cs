@@ -1,0 +1,12 @@
+using TalroNor.ViewModels;
+
+namespace TalroNor.Views;
+
+public partial class ISIPage : ContentPage
+{
+    public ISIPage(ISIViewModel isiViewModel)
+    {
+        BindingContext = isiViewModel;
+        InitializeComponent();
+    }
+}
