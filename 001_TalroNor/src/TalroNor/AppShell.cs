@@ -6,7 +6,8 @@ namespace TalroNor;
 
 /// <summary>
 /// Starts on LandingPage; every other page is a route named after its page class, created from the
-/// app's services (pages take their view model by constructor).
+/// app's services (pages take their view model by constructor): the tab pages (TabRoutes) as the shell's
+/// items, the others pushed.
 /// </summary>
 public class AppShell : Shell
 {
