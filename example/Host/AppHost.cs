@@ -10,7 +10,7 @@ namespace TalroNor.Host;
 
 public sealed class AppHost : IDisposable
 {
-    public const string Help = "commands: type N <text> | tap N | go <route> | link <url> | back | quit";
+    public const string Help = "commands: type N <text> (a date: MM/dd/yyyy; a list: one of its items) | tap N | go <route> | link <url> | menu | back | quit";
 
     static readonly TimeSpan SettleTimeout = TimeSpan.FromSeconds(30);
     static readonly MethodInfo SendTapped = typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -68,6 +68,7 @@ public sealed class AppHost : IDisposable
                 case "go" when parts.Length == 2: Go(parts[1]); break;
                 case "link" when parts.Length == 2: Link(parts[1]); break;
                 case "back": Go(".."); break;
+                case "menu": Menu(); break;
                 default: return Help;
             }
         }
@@ -80,7 +81,18 @@ public sealed class AppHost : IDisposable
 
     public void Type(int number, string text)
     {
-        ui.Run(() => ((InputView)Item(number).Target).Text = text);
+        ui.Run(() =>
+        {
+            if (Item(number).Target is DatePicker picker)
+            {
+                picker.Date = DateTime.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
+                picker.IsOpen = false;
+            }
+            else if (Item(number).Target is Picker list)
+                list.SelectedIndex = list.Items.IndexOf(text) is >= 0 and var index ? index : throw new ArgumentException($"{number} has no item \"{text}\"");
+            else
+                ((InputView)Item(number).Target).Text = text;
+        });
         Settle();
     }
 
@@ -98,6 +110,9 @@ public sealed class AppHost : IDisposable
                 case Switch toggle: toggle.IsToggled = !toggle.IsToggled; break;
                 case RadioButton radio: radio.IsChecked = true; break;
                 default:
+                    // A touch goes through an input-transparent view to the one under it.
+                    while (!Recognizers(target).Any() && target is VisualElement { InputTransparent: true } && target.Parent is View under)
+                        (target, owner) = (under, under);
                     var tap = Recognizers(target).FirstOrDefault() ?? throw new InvalidOperationException($"{number} is not tappable");
                     SendTapped.Invoke(tap, new object[] { owner, null });
                     break;
@@ -109,6 +124,13 @@ public sealed class AppHost : IDisposable
     public void Go(string route)
     {
         ui.Run(() => Shell.Current.GoToAsync(route)).GetAwaiter().GetResult();
+        Settle();
+    }
+
+    /// <summary>Opens the shell's flyout menu (a swipe from the edge, or the page's menu icon).</summary>
+    public void Menu()
+    {
+        ui.Run(() => Shell.Current.FlyoutIsPresented = true);
         Settle();
     }
 
@@ -125,15 +147,21 @@ public sealed class AppHost : IDisposable
         var text = new StringBuilder($"== {CurrentPage?.GetType().Name} ==\n");
         if (Popup.Current != null)
             text.Append("(popup)\n");
-        Walk((Element)Popup.Current ?? CurrentPage, text);
+        if (Popup.Current == null && Shell.Current?.FlyoutIsPresented == true)
+        {
+            text.Append("(menu)\n");
+            Walk(Shell.Current.FlyoutHeader as Element, text);
+            Walk(Shell.Current.FlyoutFooter as Element, text);
+        }
+        else
+            Walk((Element)Popup.Current ?? CurrentPage, text);
         return text.ToString().TrimEnd();
     });
 
     /// <summary>Waits until the app is idle, then lets a newly shown page load and appear, as a phone's screen does.</summary>
     public void Settle()
     {
-        // An open popup waits for the user: what its command does after it is closed comes with the next command.
-        ui.WaitIdle(SettleTimeout, () => Popup.Current != null);
+        WaitIdle();
         ui.Run(() =>
         {
             var page = CurrentPage;
@@ -145,7 +173,16 @@ public sealed class AppHost : IDisposable
                 SendLoaded.Invoke(page, null);
             page?.SendAppearing();
         });
-        ui.WaitIdle(SettleTimeout, () => Popup.Current != null);
+        WaitIdle();
+    }
+
+    /// <summary>Waits for the app to be idle, but not for an open popup: the work that opened it waits for the user.</summary>
+    void WaitIdle()
+    {
+        var end = DateTime.UtcNow + SettleTimeout;
+        while (!ui.WaitIdle(TimeSpan.FromMilliseconds(200)) && Popup.Current == null && DateTime.UtcNow < end)
+        {
+        }
     }
 
     (Element Target, View Owner) Item(int number) =>
@@ -153,7 +190,8 @@ public sealed class AppHost : IDisposable
 
     void Walk(Element element, StringBuilder text)
     {
-        if (element == null || element is VisualElement { IsVisible: false })
+        // A hidden picker shows while it is open (its dialog).
+        if (element == null || element is VisualElement { IsVisible: false } and not DatePicker { IsOpen: true })
             return;
         var line = Describe(element);
         if (line != null)
@@ -164,7 +202,7 @@ public sealed class AppHost : IDisposable
                     Add(span, label, $"<{span.Text}>", text);
             return;
         }
-        var children = ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>();
+        var children = element is ItemsView list ? ItemViews(list) : ((IVisualTreeElement)element).GetVisualChildren().OfType<Element>();
         if (element is Grid)
             children = children.OrderBy(Grid.GetRow).ThenBy(Grid.GetColumn);
         foreach (var child in children.ToList())
@@ -186,6 +224,9 @@ public sealed class AppHost : IDisposable
         RadioButton radio => $"({(radio.IsChecked ? "o" : " ")}) {radio.Content}",
         Button button => $"[{Shown(button.Text, button.TextTransform)}]" + (button.IsEnabled ? "" : " (disabled)"),
         InputView input => $"{input.Placeholder}: {input.Text}",
+        DatePicker picker => $"date: {picker.Date?.ToString(picker.Format, System.Globalization.CultureInfo.InvariantCulture)}",
+        Picker picker => $"{picker.Title}: {picker.SelectedItem} ({string.Join(" | ", picker.Items)})",
+        Image { Source: UriImageSource image } => $"image {image.Uri}",
         Label label => Recognizers(label).Any() ? $"<{LabelText(label)}>" : LabelText(label),
         // A tap on a whole form (e.g. to hide the keyboard) leaves its fields and buttons to be shown one by one.
         View view when Recognizers(view).Any() && !view.GetVisualTreeDescendants().Any(d => d is InputView or Button) => $"<{Caption(view)}>",
@@ -198,6 +239,27 @@ public sealed class AppHost : IDisposable
         var inside = view.GetVisualTreeDescendants();
         var texts = inside.OfType<Label>().Select(LabelText).ToList();
         return string.Join(" ", texts.Count > 0 ? texts : inside.OfType<Image>().Select(i => (i.Source as FileImageSource)?.File ?? "image"));
+    }
+
+    /// <summary>
+    /// The views a list (CollectionView, CarouselView) shows: one from its item template per item, or its empty view.
+    /// The phone's renderer makes them; here they are made afresh for each screen.
+    /// </summary>
+    static IEnumerable<Element> ItemViews(ItemsView list)
+    {
+        var items = list.ItemsSource?.Cast<object>().ToList() ?? new();
+        var views = items.Select(item =>
+        {
+            var template = list.ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, list) : list.ItemTemplate;
+            var view = (View)template?.CreateContent() ?? new Label { Text = item?.ToString() };
+            view.BindingContext = item;
+            return view;
+        }).ToList();
+        if (items.Count == 0 && (list.EmptyView as View ?? list.EmptyViewTemplate?.CreateContent() as View) is { } empty)
+            views.Add(empty);
+        foreach (var view in views)
+            view.Parent = list;
+        return views;
     }
 
     static string LabelText(Label label) =>

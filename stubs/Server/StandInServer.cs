@@ -22,6 +22,9 @@ public static class StandInServer
         ContentEndpoints.Map(app);
         GeocodingEndpoints.Map(app);
         MailEndpoints.Map(app);
+        RegisterEndpoints.Map(app);
+        SurveyEndpoints.Map(app);
+        GiftCertificateEndpoints.Map(app);
         ProfileEndpoints.Map(app);
         return app;
     }

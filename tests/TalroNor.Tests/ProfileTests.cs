@@ -26,27 +26,27 @@ public class ProfileTests(AppFixture app)
     [Fact]
     public void DetailsAreConfirmedAndReadBackThenTheWelcomePromotionShows()
     {
-        // Kim is asked to confirm her details on the first tab page after signing in (Home, else Offers).
-        app.SignIn("kim.park@example.com");
-        if (Page != "ProfileVerificationPage")
-            app.Host.Go("//OffersPage");
+        // Alex is asked to confirm the details on Home, the first tab page after signing in.
+        app.SignIn("alex.rivera@example.com");
         Assert.Equal("ProfileVerificationPage", Page);
-        Assert.Contains("First name: Kim", Screen);
+        Assert.Contains("First name: Alex", Screen);
 
         Type("First name", "");
         Tap("[Confirm]");
         Assert.Contains("Please provide your first name", Screen);
         Assert.Equal("ProfileVerificationPage", Page);
 
-        Type("First name", "Kimberly");
-        Type("-- / -- / ----", "05/17/1990");
+        Type("First name", "Alexandra");
+        Tap("-- / -- / ----:");
+        Type("date", "05/17/1990");
         Tap("( ) Female");
         Type("Zip code", "78701");
         Tap("[Confirm]");
         Assert.Contains("Your account is now up to date", Screen);
         Tap("[Ok]");
 
-        // Back on the tab page, the welcome promotion: terms, then play, which opens the offers.
+        // On Home, the welcome promotion: terms, then play, which opens the offers.
+        Assert.Equal("HomePage", Page);
         Assert.Contains("(popup)", Screen);
         Assert.Contains("Welcome to rewards", Screen);
         Tap("[TERMS AND CONDITIONS]");
@@ -58,8 +58,8 @@ public class ProfileTests(AppFixture app)
 
         app.Host.Go("ProfileVerificationPage");
         string details = Screen;
-        Assert.Contains("First name: Kimberly", details);
-        Assert.Contains(": 05/17/1990", details);
+        Assert.Contains("First name: Alexandra", details);
+        Assert.Contains("-- / -- / ----: 05/17/1990", details);
         Assert.Contains("(o) Female", details);
         Assert.Contains("Zip code: 78701", details);
         app.Host.Go("..");
@@ -108,13 +108,13 @@ public class ProfileTests(AppFixture app)
     public void TheBarSwitchesTabsAndTheHeaderOpensTheProfileAndTheMenu()
     {
         app.SignIn();
-        app.Host.Go("//OffersPage");
+        app.Host.Go("//LandingPage/OffersPage");
         foreach (var (tab, route) in new[] { ("HOME", "HomePage"), ("OFFERS", "OffersPage"), ("REWARDS", "RewardsPage"), ("SPECIALIST", "MySpecialistPage"), ("GALLERY", "GalleryPage") })
         {
             string printed = app.Printed(() => Tap($"<{tab}>"));
             Assert.True(Page == route || printed.Contains($"Navigation to {route} refused"), $"{tab}: on {Page}, printed: {printed}");
             if (Page != "OffersPage")
-                app.Host.Go("//OffersPage");
+                app.Host.Go("//LandingPage/OffersPage");
         }
 
         Tap("<menu_icon.png>");
@@ -130,7 +130,7 @@ public class ProfileTests(AppFixture app)
     [Fact]
     public void OffersAndSafetyInformationShowTheStandInContent()
     {
-        app.Host.Go("//OffersPage");
+        app.Host.Go("//LandingPage/OffersPage");
         var images = Phone.UiThread.Run(() => app.Host.CurrentPage.GetVisualTreeDescendants().OfType<Image>()
             .Select(image => image.Source).OfType<UriImageSource>().Select(source => source.Uri.ToString()).ToList());
         Assert.Equal(["https://images.talronor.example/promotions/summer-glow.png", "https://images.talronor.example/promotions/welcome.png"], images);

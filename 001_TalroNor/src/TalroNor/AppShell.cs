@@ -1,4 +1,6 @@
+using Core.Interfaces.Login;
 using TalroNor.Helpers;
+using TalroNor.Interfaces;
 using TalroNor.Resources.Text;
 using TalroNor.Views;
 
@@ -6,21 +8,23 @@ namespace TalroNor;
 
 /// <summary>
 /// Starts on LandingPage; every other page is a route named after its page class, created from the
-/// app's services (pages take their view model by constructor): the tab pages (TabRoutes) as the shell's
-/// items, the others pushed.
+/// app's services (pages take their view model by constructor).
 /// </summary>
 public class AppShell : Shell
 {
     public static readonly string[] Routes =
     {
         "LoginPage", "JoinNowPage", "RegisterPage", "CreatePasswordPage", "ResetPasswordPage",
-        "LoginWithoutPasswordPage", "OTPSelectMethodPage", "OTPEmailPage", "ProfileVerificationPage",
+        "LoginWithoutPasswordPage", "OTPSelectMethodPage", "OTPEmailPage", "OTPTextPage", "ProfileVerificationPage",
         "HomePage", "OffersPage", "RewardsPage", "MySpecialistPage", "GalleryPage", "ProfilePage", "ISIPage",
         "EarnPointsPage", "HowAspireWorksPage", "GiftCertificatesPage", "AvailableCertificatesPage",
         "SurveyHistoryPage", "ActivitySummaryPage", "CreateBeforeAndAfterPhotosPage",
     };
 
-    /// <summary>The pages of the bottom bar: switched between (//route), each the root of its own stack; the flyout lists them.</summary>
+    /// <summary>
+    /// The pages of the bottom bar. Going to one replaces the pages above the start (//LandingPage/route), so the
+    /// bar switches between them instead of piling them up.
+    /// </summary>
     public static readonly string[] TabRoutes = { "HomePage", "OffersPage", "RewardsPage", "MySpecialistPage", "GalleryPage" };
 
     private readonly AfterSignInHelper _afterSignIn;
@@ -33,38 +37,27 @@ public class AppShell : Shell
             Content = services.GetRequiredService<LandingPage>(),
         });
 
-        foreach (var route in Routes.Except(TabRoutes))
+        foreach (var route in Routes)
             Routing.RegisterRoute(route, new PageRouteFactory(services, route));
 
-        Items[0].FlyoutItemIsVisible = false;
-        Items.Add(TabPages(services));
         _afterSignIn = new AfterSignInHelper(services);
+        FlyoutFooter = new Button { Text = TextResources.SignOut, Command = new Command(async () => await SignOut(services)) };
     }
 
-    /// <summary>
-    /// The tab pages that are in the app, in the bar's order, made at the start as the shell keeps them; their own
-    /// control templates draw the bar, so the shell's is hidden.
-    /// </summary>
-    private static FlyoutItem TabPages(IServiceProvider services)
+    /// <summary>Sign out (the flyout menu's footer): the server ends the session, the app forgets the member, back to the start.</summary>
+    private async Task SignOut(IServiceProvider services)
     {
-        var inApp = services.GetRequiredService<IServiceProviderIsService>();
-        string[] titles = { TextResources.Home, TextResources.Offers, TextResources.Rewards, TextResources.Specialist, TextResources.Gallery };
-        var tabs = new FlyoutItem { FlyoutDisplayOptions = FlyoutDisplayOptions.AsMultipleItems };
-        SetTabBarIsVisible(tabs, false);
-        for (int i = 0; i < TabRoutes.Length; i++)
-        {
-            var factory = new PageRouteFactory(services, TabRoutes[i]);
-            if (factory.PageType is { } pageType && inApp.IsService(pageType))
-                tabs.Items.Add(new ShellContent { Title = titles[i], Route = TabRoutes[i], Content = factory.GetOrCreate() });
-        }
-        return tabs;
+        await services.GetRequiredService<ILoginService>().Logout();
+        services.GetRequiredService<IProfileService>().Pax = null;
+        FlyoutIsPresented = false;
+        await GoToAsync("//LandingPage");
     }
 
     protected override async void OnNavigated(ShellNavigatedEventArgs args)
     {
         base.OnNavigated(args);
         if (TabRoutes.Contains(CurrentPage?.GetType().Name))
-            await _afterSignIn.OnTabPageShown();
+            await _afterSignIn.OnTabPageShown(CurrentPage);
     }
 
     /// <summary>Resolves TalroNor.Views.{route} from the services; a page not in the app is reported, not created.</summary>
@@ -79,11 +72,9 @@ public class AppShell : Shell
             _route = route;
         }
 
-        public Type PageType => typeof(AppShell).Assembly.GetType($"{typeof(LandingPage).Namespace}.{_route}");
-
         public override Element GetOrCreate()
         {
-            var pageType = PageType;
+            var pageType = typeof(AppShell).Assembly.GetType($"{typeof(LandingPage).Namespace}.{_route}");
             return (pageType == null ? null : _services.GetService(pageType) as Element)
                 ?? throw new InvalidOperationException($"the page {_route} is not in the app yet");
         }

@@ -1,14 +1,16 @@
 using Core.Interfaces.Profile;
 using Core.Models.Common;
 using TalroNor.Interfaces;
+using TalroNor.Resources.Text;
 using TalroNor.ViewModels;
 
 namespace TalroNor.Helpers;
 
 /// <summary>
-/// What follows a sign-in on the first tab page the member reaches, once per sign-in: the member's picture for the
-/// page headers, and, while the server asks the member to confirm their details, ProfileVerificationPage; back from
-/// it (confirmed or "remind me later"), the welcome promotion while one runs.
+/// What a tab page gets when it is shown to a signed-in member: a header with the tab's name and the member's name and
+/// picture, unless its view model made its own. Once per sign-in, on the first tab page: the member's picture is
+/// loaded and, while the server asks the member to confirm their details, ProfileVerificationPage opens; on the tab
+/// page after it (Home, whether confirmed or "remind me later"), the welcome promotion while one runs.
 /// </summary>
 public class AfterSignInHelper
 {
@@ -17,7 +19,7 @@ public class AfterSignInHelper
 
     public AfterSignInHelper(IServiceProvider services) => _services = services;
 
-    public async Task OnTabPageShown()
+    public async Task OnTabPageShown(Page page)
     {
         var profileService = _services.GetRequiredService<IProfileService>();
         PaxDTO pax = profileService.Pax;
@@ -25,11 +27,15 @@ public class AfterSignInHelper
             return;
 
         var paxProfileService = _services.GetRequiredService<IPaxProfileService>();
-        if (_checked != pax)
+        bool firstTabPage = _checked != pax;
+        _checked = pax;
+        if (firstTabPage && profileService.Picture == null)
+            await profileService.LoadPicture();
+        if (page.BindingContext is BaseViewModel { Header: null } viewModel)
+            viewModel.Header = profileService.Header(TabTitle(page.GetType().Name));
+
+        if (firstTabPage)
         {
-            _checked = pax;
-            if (profileService.Picture == null)
-                await profileService.LoadPicture();
             PaxDTO profile = await paxProfileService.GetProfile(pax.PaxId);
             if (profile is { DetailsConfirmed: false })
             {
@@ -45,4 +51,15 @@ public class AfterSignInHelper
                 await welcome.Show();
         }
     }
+
+    /// <summary>The tab's name as the bottom bar shows it.</summary>
+    private static string TabTitle(string route) => route switch
+    {
+        "HomePage" => TextResources.Home,
+        "OffersPage" => TextResources.Offers,
+        "RewardsPage" => TextResources.Rewards,
+        "MySpecialistPage" => TextResources.Specialist,
+        "GalleryPage" => TextResources.Gallery,
+        _ => null,
+    };
 }

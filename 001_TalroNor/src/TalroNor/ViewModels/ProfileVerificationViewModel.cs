@@ -13,12 +13,10 @@ namespace TalroNor.ViewModels;
 
 /// <summary>
 /// The member confirms their details (names, birthday, gender, zip, mobile, text messages) as the server has them;
-/// Confirm saves them, "remind me later" goes back without saving.
+/// Confirm saves them, "remind me later" doesn't; both go on to Home.
 /// </summary>
 public partial class ProfileVerificationViewModel : BaseViewModel
 {
-    private const string DateFormat = "MM/dd/yyyy";
-
     #region Services
 
     private readonly IPaxProfileService _paxProfileService;
@@ -72,16 +70,8 @@ public partial class ProfileVerificationViewModel : BaseViewModel
             new ValidationRule<string>(value => string.IsNullOrWhiteSpace(value) || ValidationRules.DigitCount(value) == 10, TextResources.PleaseProvideAValidPhoneNumber));
     }
 
-    /// <summary>The birthday as the page shows it (MM/dd/yyyy); a date typed in that form sets it too.</summary>
-    public string BirthdayDateText
-    {
-        get => BirthdayDate.Value?.ToString(DateFormat, CultureInfo.InvariantCulture);
-        set
-        {
-            if (DateTime.TryParseExact(value, DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime date))
-                BirthdayDate.Value = date;
-        }
-    }
+    /// <summary>The birthday as the page shows it, MM/dd/yyyy (the date picker sets it).</summary>
+    public string BirthdayDateText => BirthdayDate.Value?.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
 
     #region Lifecycle
 
@@ -141,12 +131,12 @@ public partial class ProfileVerificationViewModel : BaseViewModel
         pax.LastName = saved.LastName;
         pax.Mobile = saved.Mobile;
         await PopupHelper.ShowMessage(TextResources.Success, TextResources.YourAccountIsNowUpToDate);
-        await CloseViewCommand.ExecuteAsync(null);
+        await NavigateToShellPageCommand.ExecuteAsync("HomePage");
     }
 
-    /// <summary>Remind me later: back without saving; the next sign-in asks again.</summary>
+    /// <summary>Remind me later: on to Home without saving; the next sign-in asks again.</summary>
     [RelayCommand]
-    Task Skip() => CloseViewCommand.ExecuteAsync(null);
+    Task Skip() => NavigateToShellPageCommand.ExecuteAsync("HomePage");
 
     #endregion
 }

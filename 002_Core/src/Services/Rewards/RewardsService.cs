@@ -3,6 +3,7 @@ using Core.Interfaces.Rewards;
 using Core.Models;
 using Core.Models.Common;
 using Core.Models.Rewards;
+using Core.Models.Survey;
 using Core.Services.Rest;
 using Newtonsoft.Json;
 using System;
@@ -353,6 +354,15 @@ namespace Core.Services.Rewards
         }
 
         /// <summary>
+        /// Buys the order's gift certificates and returns the certificates issued (null when the
+        /// call fails).
+        /// </summary>
+        public async Task<List<CertificateDTO>> PurchaseCertificates(int paxId, List<CertificatePurchaseDTO> items)
+        {
+            return await PostAsync<List<CertificatePurchaseDTO>, List<CertificateDTO>>(Endpoints.PurchaseCertificates(paxId), items);
+        }
+
+        /// <summary>
         /// Uses the same yyyy-MM-dd slicing as bonus points: "2025-03-14" gives "03/14/2025".
         /// Award.ExpirationDate must be at least 10 characters or Substring throws.
         /// </summary>
@@ -501,6 +511,12 @@ namespace Core.Services.Rewards
                 }
             }
             return subCategory;
+        }
+
+        /// <summary>The surveys the member completed, newest first; null when the call fails.</summary>
+        public async Task<List<SurveyDTO>> GetSurveyHistory(int paxId)
+        {
+            return await GetAsync<List<SurveyDTO>>(Endpoints.SurveyHistory(paxId));
         }
     }
 }
