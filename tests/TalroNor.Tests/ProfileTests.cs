@@ -109,6 +109,7 @@ public class ProfileTests(AppFixture app)
     {
         app.SignIn();
         app.Host.Go("//LandingPage/OffersPage");
+        Assert.Equal("OFFERS", Line(app.Find("<menu_icon.png>") + 1));
         foreach (var (tab, route) in new[] { ("HOME", "HomePage"), ("OFFERS", "OffersPage"), ("REWARDS", "RewardsPage"), ("SPECIALIST", "MySpecialistPage"), ("GALLERY", "GalleryPage") })
         {
             string printed = app.Printed(() => Tap($"<{tab}>"));

@@ -3,18 +3,15 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using Core.Interfaces.Contentful;
 using Core.Models.Contentful;
 using TalroNor.Helpers;
-using TalroNor.Interfaces;
-using TalroNor.Resources.Text;
 
 namespace TalroNor.ViewModels;
 
-/// <summary>The offers tab: the promotions' images from the content service.</summary>
+/// <summary>The offers tab: the promotions' images from the content service (the header comes with the tab page).</summary>
 public partial class OffersViewModel : BaseViewModel
 {
     #region Services
 
     private readonly IContentfulService _contentfulService;
-    private readonly IProfileService _profileService;
 
     #endregion
 
@@ -29,17 +26,15 @@ public partial class OffersViewModel : BaseViewModel
 
     #endregion
 
-    public OffersViewModel(IContentfulService contentfulService, IProfileService profileService)
+    public OffersViewModel(IContentfulService contentfulService)
     {
         _contentfulService = contentfulService;
-        _profileService = profileService;
     }
 
     #region Lifecycle
 
     protected override async Task OnAppearing()
     {
-        Header = _profileService.Header(TextResources.Offers);
         var images = new List<string>();
         using (new BusyHelper(this))
         {
