@@ -107,6 +107,7 @@ public sealed class AppHost : IDisposable
             {
                 case Button button: button.SendClicked(); break;
                 case CheckBox box: box.IsChecked = !box.IsChecked; break;
+                case Switch toggle: toggle.IsToggled = !toggle.IsToggled; break;
                 case RadioButton radio: radio.IsChecked = true; break;
                 default:
                     // A touch goes through an input-transparent view to the one under it.
@@ -218,6 +219,7 @@ public sealed class AppHost : IDisposable
     {
         Kit.CheckBox box => $"[{(box.IsChecked ? "x" : " ")}] {box.Text}",
         Kit.RadioButton radio => $"({(radio.IsChecked ? "o" : " ")}) {radio.Text}",
+        Switch toggle => $"switch: {(toggle.IsToggled ? "on" : "off")}",
         CheckBox box => $"[{(box.IsChecked ? "x" : " ")}]",
         RadioButton radio => $"({(radio.IsChecked ? "o" : " ")}) {radio.Content}",
         Button button => $"[{Shown(button.Text, button.TextTransform)}]" + (button.IsEnabled ? "" : " (disabled)"),

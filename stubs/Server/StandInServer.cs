@@ -25,6 +25,7 @@ public static class StandInServer
         RegisterEndpoints.Map(app);
         SurveyEndpoints.Map(app);
         GiftCertificateEndpoints.Map(app);
+        ProfileEndpoints.Map(app);
         return app;
     }
 

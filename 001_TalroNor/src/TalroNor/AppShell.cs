@@ -1,4 +1,5 @@
 using Core.Interfaces.Login;
+using TalroNor.Helpers;
 using TalroNor.Interfaces;
 using TalroNor.Resources.Text;
 using TalroNor.Views;
@@ -21,6 +22,14 @@ public class AppShell : Shell
         "AddAfterPhotosPage",
     };
 
+    /// <summary>
+    /// The pages of the bottom bar. Going to one replaces the pages above the start (//LandingPage/route), so the
+    /// bar switches between them instead of piling them up.
+    /// </summary>
+    public static readonly string[] TabRoutes = { "HomePage", "OffersPage", "RewardsPage", "MySpecialistPage", "GalleryPage" };
+
+    private readonly AfterSignInHelper _afterSignIn;
+
     public AppShell(IServiceProvider services)
     {
         Items.Add(new ShellContent
@@ -32,6 +41,7 @@ public class AppShell : Shell
         foreach (var route in Routes)
             Routing.RegisterRoute(route, new PageRouteFactory(services, route));
 
+        _afterSignIn = new AfterSignInHelper(services);
         FlyoutFooter = new Button { Text = TextResources.SignOut, Command = new Command(async () => await SignOut(services)) };
     }
 
@@ -42,6 +52,13 @@ public class AppShell : Shell
         services.GetRequiredService<IProfileService>().Pax = null;
         FlyoutIsPresented = false;
         await GoToAsync("//LandingPage");
+    }
+
+    protected override async void OnNavigated(ShellNavigatedEventArgs args)
+    {
+        base.OnNavigated(args);
+        if (TabRoutes.Contains(CurrentPage?.GetType().Name))
+            await _afterSignIn.OnTabPageShown(CurrentPage);
     }
 
     /// <summary>Resolves TalroNor.Views.{route} from the services; a page not in the app is reported, not created.</summary>

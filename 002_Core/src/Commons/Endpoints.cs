@@ -21,6 +21,8 @@ namespace Core.Commons;
 //   POST users/password?token=
 //   GET  pax/{paxId}/surveys
 //   POST pax/{paxId}/certificates/purchase
+//   GET/PUT pax/{paxId}/profile, pax/{paxId}/preferences, pax/{paxId}/attributes
+//   GET/POST pax/{paxId}/picture (the image as multipart form field "Image")
 // GeocodingGoogleMaps is absolute: {GEOCODING_API_URL}maps/api/geocode/json?address=&key=
 public static class Endpoints
 {
@@ -78,6 +80,16 @@ public static class Endpoints
         $"{GEOCODING_URL}maps/api/geocode/json" + Query(("address", address), ("key", GEOCODING_API_KEY));
 
     public static string PurchaseCertificates(int paxId) => $"pax/{paxId}/certificates/purchase";
+
+    public static string PaxProfile(int paxId) => $"pax/{paxId}/profile";
+
+    /// <summary>The three e-mail opt-ins.</summary>
+    public static string CommunicationPreferences(int paxId) => $"pax/{paxId}/preferences";
+
+    /// <summary>The "more about me" answers.</summary>
+    public static string PaxAttributes(int paxId) => $"pax/{paxId}/attributes";
+
+    public static string ProfilePicture(int paxId) => $"pax/{paxId}/picture";
 
     private static string WithSlash(string url) => string.IsNullOrEmpty(url) || url.EndsWith("/") ? url ?? "" : url + "/";
 
