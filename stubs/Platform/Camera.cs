@@ -22,7 +22,7 @@ public sealed class BlankCamera : IMediaPicker
         string path = Path.Combine(FileSystem.CacheDirectory, $"photo_{DateTime.Now:yyyyMMdd_HHmmss_fff}.png");
         File.WriteAllBytes(path, BlankPng);
         Console.WriteLine($"[camera] photo taken: {Path.GetFileName(path)}");
-        return Task.FromResult(new FileResult(path));
+        return Task.FromResult(new FileResult(path, "image/png"));
     }
 
     public Task<FileResult> PickPhotoAsync(MediaPickerOptions options = null) => CapturePhotoAsync(options);
