@@ -1,4 +1,5 @@
 using PlatformStandIn;
+using TalroNor.Resources.Text;
 using TalroNor.ViewModels;
 using Xunit;
 
@@ -101,6 +102,16 @@ public class ProfileTests(AppFixture app)
         Assert.Contains("[x] To look less tired", Screen);
         Assert.Contains("Number of visits last 12 months: 3", Screen);
         Assert.Equal("(o) Yes", Line(app.Find("Alle is a registered trademark") + 1));
+        app.Host.Go("..");
+    }
+
+    [Fact]
+    public void TheSupportAddressUnderTheTextMessageTermsOpensTheEmailApp()
+    {
+        app.SignIn();
+        app.Host.Go("ProfilePage");
+        string address = TextResources.AspireAtFenvenorDotCom;
+        Assert.Contains($"[e-mail] to {address}", app.Printed(() => Tap($"<{address}>")));
         app.Host.Go("..");
     }
 

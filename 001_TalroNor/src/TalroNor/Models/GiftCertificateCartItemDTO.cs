@@ -39,6 +39,9 @@ public partial class GiftCertificateCartItemDTO : ObservableObject
     [ObservableProperty] string _invalidSenderNameMessage;
     [ObservableProperty] string _invalidRecipientEmailMessage;
 
+    /// <summary>The line itself, as the gift check box's border reads it (SelectionItem.IsGift).</summary>
+    public GiftCertificateCartItemDTO SelectionItem => this;
+
     public bool AddButtonEnabled => Quantity < MaxQuantity;
     public bool SubtractButtonEnabled => Quantity > 1;
 

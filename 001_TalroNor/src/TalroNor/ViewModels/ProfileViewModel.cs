@@ -197,6 +197,10 @@ public partial class ProfileViewModel : BaseViewModel
     [RelayCommand]
     void CancelCommunications() => ShowPreferences(_savedPreferences);
 
+    /// <summary>The support address the text-message terms show: the e-mail app, writing to it.</summary>
+    [RelayCommand]
+    Task EmailTapped() => Email.Default.ComposeAsync(new EmailMessage { To = new() { TextResources.AspireAtFenvenorDotCom } });
+
     /// <summary>Saves every answered question, the number of visits and the membership answer.</summary>
     [RelayCommand]
     async Task SaveAttributes()

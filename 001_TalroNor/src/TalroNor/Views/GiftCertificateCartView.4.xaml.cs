@@ -160,8 +160,8 @@ public partial class GiftCertificateCartView : global::Microsoft.Maui.Controls.C
             };
             giftCheckBox.SetValue(InputKitCheckBox.TextProperty, TextResources.ThisIsAGift);
             giftCheckBox.SetBinding(InputKitCheckBox.IsCheckedProperty, new Binding("IsGift"));
-            // The border colour follows SelectionItem.IsGift, which is a different path from the
-            // IsGift value that drives IsChecked.
+            // The border colour follows SelectionItem.IsGift, the line's own IsGift that drives
+            // IsChecked.
             giftCheckBox.Triggers.Add(new DataTrigger(typeof(InputKitCheckBox))
             {
                 Binding = new Binding("SelectionItem.IsGift"),
