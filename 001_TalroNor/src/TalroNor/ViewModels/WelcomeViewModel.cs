@@ -77,8 +77,11 @@ public partial class WelcomeViewModel : BaseViewModel
         await NavigateToShellPageCommand.ExecuteAsync("OffersPage");
     }
 
-    /// <summary>The promotion's terms over the page; closing them comes back to the promotion.</summary>
-    [RelayCommand]
+    /// <summary>
+    /// The promotion's terms over the page; closing them comes back to the promotion, whose terms can then be
+    /// opened again while this call still waits on it.
+    /// </summary>
+    [RelayCommand(AllowConcurrentExecutions = true)]
     async Task OpenTerms()
     {
         var terms = await _contentfulService.GetEntry<TermsAndConditionsDTO>("termsAndConditions", Promotion.TermsEntryLink?.Sys?.Id);
