@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using Core.Enums;
@@ -16,7 +15,7 @@ namespace TalroNor.ViewModels;
 /// Join with e-mail in steps: about you, contact info, password. Next checks the step's fields and moves on; on the
 /// password step it registers the member (signed in at once, then home), or shows Sorry when the server refuses.
 /// </summary>
-public partial class RegisterViewModel : BaseViewModel
+public partial class RegisterViewModel : NewPasswordViewModel
 {
     #region Services
 
@@ -61,24 +60,6 @@ public partial class RegisterViewModel : BaseViewModel
     [ObservableProperty]
     bool _receiveMessaging;
 
-    [ObservableProperty]
-    ValidatableObject<string> _password = new(ValidationRules.NewPassword());
-
-    [ObservableProperty]
-    ValidatableObject<string> _confirmPassword;
-
-    [ObservableProperty]
-    bool _hasRequiredMinimumChars;
-
-    [ObservableProperty]
-    bool _hasAtLeastOneUppercase;
-
-    [ObservableProperty]
-    bool _hasAtLeastOneNumber;
-
-    [ObservableProperty]
-    bool _hasAtLeastOneSymbol;
-
     #endregion
 
     public RegisterViewModel(ILoginService loginService, IProfileService profileService)
@@ -86,22 +67,9 @@ public partial class RegisterViewModel : BaseViewModel
         _loginService = loginService;
         _profileService = profileService;
         _confirmEmailAddress = new(ValidationRules.Matches(() => EmailAddress.Value, TextResources.EmailAndConfirmationDontMatch, StringComparison.OrdinalIgnoreCase));
-        _confirmPassword = new(ValidationRules.Matches(() => Password.Value, TextResources.PasswordsDoesntMatch));
-        Password.PropertyChanged += OnPasswordChanged;
     }
 
     #region Methods
-
-    /// <summary>The checklist under the password follows what is typed.</summary>
-    private void OnPasswordChanged(object sender, PropertyChangedEventArgs e)
-    {
-        if (e.PropertyName != nameof(Password.Value))
-            return;
-        HasRequiredMinimumChars = ValidationRules.HasRequiredMinimumChars(Password.Value);
-        HasAtLeastOneUppercase = ValidationRules.HasAtLeastOneUppercase(Password.Value);
-        HasAtLeastOneNumber = ValidationRules.HasAtLeastOneNumber(Password.Value);
-        HasAtLeastOneSymbol = ValidationRules.HasAtLeastOneSymbol(Password.Value);
-    }
 
     /// <summary>Checks every field (so each shows its own message) and tells whether all are right.</summary>
     private static bool ValidateAll(params Func<bool>[] validations) => validations.Select(validate => validate()).ToList().All(valid => valid);

@@ -1,5 +1,3 @@
-using System.ComponentModel;
-using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using Core.Interfaces.Login;
 using Core.Models.Login.Response;
@@ -15,7 +13,7 @@ namespace TalroNor.ViewModels;
 /// The new password, opened by the reset link (its token): the password rules are ticked off as the password is
 /// typed; Submit sets it and signs in with it, then home.
 /// </summary>
-public partial class ResetPasswordViewModel : BaseViewModel, IQueryAttributable
+public partial class ResetPasswordViewModel : NewPasswordViewModel, IQueryAttributable
 {
     #region Services
 
@@ -26,34 +24,10 @@ public partial class ResetPasswordViewModel : BaseViewModel, IQueryAttributable
 
     private string _token;
 
-    #region Observable properties
-
-    [ObservableProperty]
-    ValidatableObject<string> _password = new(ValidationRules.NewPassword());
-
-    [ObservableProperty]
-    ValidatableObject<string> _confirmPassword;
-
-    [ObservableProperty]
-    bool _hasRequiredMinimumChars;
-
-    [ObservableProperty]
-    bool _hasAtLeastOneUppercase;
-
-    [ObservableProperty]
-    bool _hasAtLeastOneNumber;
-
-    [ObservableProperty]
-    bool _hasAtLeastOneSymbol;
-
-    #endregion
-
     public ResetPasswordViewModel(ILoginService loginService, IProfileService profileService)
     {
         _loginService = loginService;
         _profileService = profileService;
-        _confirmPassword = new(ValidationRules.Matches(() => Password.Value, TextResources.PasswordsDoesntMatch));
-        Password.PropertyChanged += OnPasswordChanged;
     }
 
     #region Methods
@@ -62,17 +36,6 @@ public partial class ResetPasswordViewModel : BaseViewModel, IQueryAttributable
     {
         if (query.TryGetValue("token", out object token))
             _token = token?.ToString();
-    }
-
-    /// <summary>The checklist under the password follows what is typed.</summary>
-    private void OnPasswordChanged(object sender, PropertyChangedEventArgs e)
-    {
-        if (e.PropertyName != nameof(Password.Value))
-            return;
-        HasRequiredMinimumChars = ValidationRules.HasRequiredMinimumChars(Password.Value);
-        HasAtLeastOneUppercase = ValidationRules.HasAtLeastOneUppercase(Password.Value);
-        HasAtLeastOneNumber = ValidationRules.HasAtLeastOneNumber(Password.Value);
-        HasAtLeastOneSymbol = ValidationRules.HasAtLeastOneSymbol(Password.Value);
     }
 
     #endregion
