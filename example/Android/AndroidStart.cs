@@ -17,6 +17,7 @@ public static class AndroidStart
         Essentials.Install(typeof(DeviceInfo), new HostDeviceInfo { Platform = DevicePlatform.Android });
         Essentials.Install(typeof(WebAuthenticator), new AndroidWebAuthenticator());
         var host = AppHost.Start();
+        host.UserInAnotherApp = () => AndroidWebAuthenticator.IsWaiting;
         Phone.UiThread.Run(() => ((IWindow)host.Window).Created());
         host.Settle();
         return host;

@@ -33,6 +33,9 @@ public sealed class AppHost : IDisposable
     public Application App { get; }
     public Window Window { get; }
 
+    /// <summary>True while the app waits for the user in another app (e.g. the browser of a social sign-in).</summary>
+    public Func<bool> UserInAnotherApp { get; set; } = () => false;
+
     /// <summary>The page on top: a pushed or modal page, else the shell's current one.</summary>
     public Page CurrentPage => ui.Run(() => Shell.Current?.CurrentPage ?? Window.Page);
 
@@ -176,11 +179,13 @@ public sealed class AppHost : IDisposable
         WaitIdle();
     }
 
-    /// <summary>Waits for the app to be idle, but not for an open popup: the work that opened it waits for the user.</summary>
+    /// <summary>
+    /// Waits for the app to be idle, but not for an open popup or another app: the work that opened it waits for the user.
+    /// </summary>
     void WaitIdle()
     {
         var end = DateTime.UtcNow + SettleTimeout;
-        while (!ui.WaitIdle(TimeSpan.FromMilliseconds(200)) && Popup.Current == null && DateTime.UtcNow < end)
+        while (!ui.WaitIdle(TimeSpan.FromMilliseconds(200)) && Popup.Current == null && !UserInAnotherApp() && DateTime.UtcNow < end)
         {
         }
     }

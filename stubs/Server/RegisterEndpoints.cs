@@ -1,11 +1,11 @@
-// Stand-in for the app's back-end server: joining with e-mail (a new member, signed in at once) and choosing a new
-// password with the token of the password-reset link.
+// Stand-in for the app's back-end server: joining with e-mail (a new member with the birthday, zip and text-message
+// choice in the profile, signed in at once) and choosing a new password with the token of the password-reset link.
 namespace Stubs.Server;
 
 public static class RegisterEndpoints
 {
     public record SysUser(string SysUserName, string Password);
-    public record RegisterBody(string FirstName, string LastName, string Email, string Mobile, SysUser SysUser);
+    public record RegisterBody(string FirstName, string LastName, DateTime? Birthday, string Email, string ZipCode, string Mobile, bool ReceiveMessaging, SysUser SysUser);
 
     public static void Map(WebApplication app)
     {
@@ -22,6 +22,10 @@ public static class RegisterEndpoints
                 Email = email, Password = body.SysUser.Password, FirstName = body.FirstName, LastName = body.LastName,
                 Mobile = string.IsNullOrEmpty(body.Mobile) ? null : "+1" + new string(body.Mobile.Where(char.IsDigit).ToArray())
             });
+            Profile profile = store.Profile(member);
+            profile.Birthday = body.Birthday == null ? null : Store.Day(body.Birthday.Value);
+            profile.ZipCode = body.ZipCode?.Trim();
+            profile.SmsOptIn = body.ReceiveMessaging;
             return Results.Json(LoginEndpoints.LoginResponse(store, member, "PASSWORD", newUser: true));
         });
 

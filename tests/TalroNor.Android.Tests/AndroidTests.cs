@@ -80,8 +80,6 @@ public class AndroidTests(AndroidAppFixture app)
     // The provider's page opens in the browser; its redirect to the app's callback comes back through WebAuthenticationCallbackActivity.
     [Theory]
     [InlineData("com.obvifen.aspire.applesignin://callback?id_token=apple-token", "id_token", "apple-token")]
-    [InlineData("fbFACEBOOK_APP_ID://authorize#access_token=facebook-token", "access_token", "facebook-token")]
-    [InlineData("com.googleusercontent.apps.GOOGLE_CLIENT_ID:/oauthcallback?code=google-code", "code", "google-code")]
     public async Task TheBrowsersRedirectCompletesTheSignInThroughTheCallbackActivity(string redirect, string key, string value)
     {
         var signIn = Phone.UiThread.Run(() =>
@@ -91,5 +89,23 @@ public class AndroidTests(AndroidAppFixture app)
         AndroidStart.Open(app.Host, redirect);
 
         Assert.Equal(value, (await signIn.WaitAsync(TimeSpan.FromSeconds(5))).Properties[key]);
+    }
+
+    // JOIN NOW, a provider's icon: its redirect to the callback the app asked for (redirect_uri) comes back to the app and signs the member in.
+    [Theory]
+    [InlineData("<facebook_icon>", "#access_token=facebook-token-jane", 1001)]
+    [InlineData("<google_icon.png>", "#id_token=eyJhbGciOiJub25lIn0.eyJlbWFpbCI6InNhbS5sZWVAZXhhbXBsZS5jb20ifQ.x", 1002)]
+    public void ASocialSignInComesBackThroughTheCallbackTheAppSent(string icon, string answer, int paxId)
+    {
+        void Tap(string text) => app.Host.Tap(app.Host.Screen().Split('\n').Where(line => line.Contains(text)).Select(line => int.Parse(line[..line.IndexOf('.')])).First());
+        app.Host.Go("//LandingPage");
+        Tap("[JOIN NOW]");
+        Tap(icon);
+
+        string redirect = Uri.UnescapeDataString(AndroidHost.SentIntents.Last().Data.ToString().Split("redirect_uri=")[1]);
+        AndroidStart.Open(app.Host, redirect + answer);
+
+        Assert.Equal("HomePage", app.Host.CurrentPage.GetType().Name);
+        Assert.Equal(paxId, app.Service<IProfileService>().Pax.PaxId);
     }
 }

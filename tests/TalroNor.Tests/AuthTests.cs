@@ -33,6 +33,7 @@ public class AuthTests(AppFixture app) : IDisposable
             app.Type("Zip code", "78701");
             app.Type("Mobile", "5125550199");
             Assert.Contains("Mobile: 512-555-0199", app.Host.Screen());
+            app.Tap("[ ]");
             app.Tap("[Next]");
             app.Type("Password", "Ann#Berg2025");
             app.Type("Confirm password", "Ann#Berg2025");
@@ -42,10 +43,14 @@ public class AuthTests(AppFixture app) : IDisposable
 
         Join(AppFixture.Jane);
         Assert.Contains("Sorry!", app.Host.Screen());
+        Assert.Contains("[e-mail] to aspire@fenvenor.com", app.Printed(() => app.Tap("<Customer support>")));
 
         Join("ann.berg@example.com");
         int paxId = app.Profile.Pax.PaxId;
         Assert.True(paxId > 1003);
+        Store store = app.Server.Services.GetRequiredService<Store>();
+        Profile profile = store.Profile(store.Member(paxId));
+        Assert.Equal(("1990-03-14", "78701", true), (profile.Birthday, profile.ZipCode, profile.SmsOptIn));
 
         app.SignOut();
         app.SignIn("ann.berg@example.com", "Ann#Berg2025");

@@ -63,6 +63,7 @@ public class GalleryTests(AppFixture app)
         app.Host.Tap(app.Find("After photos") + 1);
         Assert.DoesNotContain("(popup)", app.Host.Screen());
         Assert.Equal(0, Count("/After/photo_"));
+        Assert.DoesNotContain("Lakeside Aesthetics", app.Host.Screen());
         app.Host.Go("//LandingPage");
     }
 }

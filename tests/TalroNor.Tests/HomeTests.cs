@@ -47,6 +47,15 @@ public class HomeTests(AppFixture app)
         app.Host.Tap(app.Find("[Ok]"));
         Assert.Equal(before - 200, Jane.Points.Sum(p => p.Amount));
 
+        // Redeemed elsewhere meanwhile: the server refuses more points than are left, and the member is told so.
+        app.Host.Type(app.Find("Select an amount:"), "200 points For a $10 reward");
+        var lots = Jane.Points.ToList();
+        Jane.Points.Clear();
+        app.Host.Tap(app.Find("[REDEEM]"));
+        Assert.Contains("Something went wrong", app.Host.Screen());
+        app.Host.Tap(app.Find("[Ok]"));
+        Jane.Points.AddRange(lots);
+
         app.Host.Tap(app.Find("<YOUR SAVINGS"));
         app.Host.Tap(Line("<... DETAILS", last: true));
         Assert.Equal("AvailableCertificatesPage", app.Host.CurrentPage.GetType().Name);

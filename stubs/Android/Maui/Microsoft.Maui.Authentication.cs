@@ -26,6 +26,9 @@ namespace Microsoft.Maui.Authentication {
 	public sealed class AndroidWebAuthenticator : IWebAuthenticator {
 		static TaskCompletionSource<WebAuthenticatorResult>? pending;
 
+		/// <summary>True while the provider's page is open in the browser: the sign-in waits for the user there.</summary>
+		public static bool IsWaiting => Volatile.Read (ref pending) != null;
+
 		public Task<WebAuthenticatorResult> AuthenticateAsync (WebAuthenticatorOptions webAuthenticatorOptions) =>
 			AuthenticateAsync (webAuthenticatorOptions, CancellationToken.None);
 

@@ -83,8 +83,8 @@ public partial class CreateBeforeAndAfterPhotosViewModel : BaseViewModel
     {
         photo.IsSelected = !photo.IsSelected;
         IsEditModeActive = BeforePhotosList.Concat(AfterPhotosList).Any(p => p.IsSelected);
-        if (photo.IsSelected && AfterPhotosList.Contains(photo))
-            await LoadTreatment(new[] { photo });
+        if (AfterPhotosList.Contains(photo))
+            await LoadTreatment(photo.IsSelected ? new[] { photo } : AfterPhotosList);
     }
 
     /// <summary>The latest treatment date the photos were saved with, and that day's treatment from the member's activity.</summary>
@@ -109,6 +109,8 @@ public partial class CreateBeforeAndAfterPhotosViewModel : BaseViewModel
             photos.Remove(photo);
         }
         IsEditModeActive = BeforePhotosList.Concat(AfterPhotosList).Any(p => p.IsSelected);
+        if (photos == AfterPhotosList)
+            await LoadTreatment(AfterPhotosList);
     }
 
     /// <summary>The delete confirmation, with "do not ask me again" (kept as the gallery's preference).</summary>

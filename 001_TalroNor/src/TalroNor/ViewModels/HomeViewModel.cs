@@ -161,14 +161,14 @@ public partial class HomeViewModel : BaseViewModel
         }
         if (SelectedPointsItem == null)
             return;
-        int before = _rewardsService.TotalPoints;
+        int expected = _rewardsService.TotalPoints - SelectedPointsItem.Points;
         using (new BusyHelper(this))
         {
             await _rewardsService.RedeemPoints(PaxId, SelectedPointsItem.Points);
             SelectedPointsItem = null;
             await LoadBalances();
         }
-        _ = _rewardsService.TotalPoints < before
+        _ = _rewardsService.TotalPoints == expected
             ? PopupHelper.ShowMessage(TextResources.Success, TextResources.YouHaveSuccessfullyRedeemedPoints)
             : PopupHelper.ShowMessage(TextResources.Oops, TextResources.SomethingWentWrong);
     }

@@ -25,7 +25,7 @@ public partial class JoinNowViewModel : BaseViewModel
     #endregion
 
     // The providers' sign-in addresses and the callbacks the Android callback activity takes. The app ids are
-    // placeholders (the real ones are the provider accounts'); the callback schemes are built on them.
+    // placeholders (the real ones are the provider accounts'); the callback schemes, and the activity's, are built on them.
     private const string FacebookAppId = "0000000000000000";
     private const string GoogleClientId = "google-client-id";
     private const string FacebookCallbackUrl = "fb" + FacebookAppId + "://authorize";

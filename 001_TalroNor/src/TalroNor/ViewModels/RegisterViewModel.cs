@@ -128,5 +128,9 @@ public partial class RegisterViewModel : NewPasswordViewModel
     [RelayCommand]
     Task ReturnToSignIn() => NavigateToShellPageCommand.ExecuteAsync("//LandingPage/LoginPage");
 
+    /// <summary>The Sorry step's customer support: the e-mail app, writing to the app's support address.</summary>
+    [RelayCommand]
+    Task ContactCustomerSupport() => Email.Default.ComposeAsync(new EmailMessage { To = new() { TextResources.AspireAtFenvenorDotCom } });
+
     #endregion
 }

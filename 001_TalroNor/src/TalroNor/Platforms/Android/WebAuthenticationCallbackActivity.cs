@@ -18,13 +18,13 @@ namespace TalroNor.Platforms.Android
 
     [IntentFilter(    //Facebook Login
       new[] { Intent.ActionView },
-      DataSchemes = new[] { "fbFACEBOOK_APP_ID" },
+      DataSchemes = new[] { "fb0000000000000000" },
       DataPathPrefix = "/authorize",
       Categories = new[] { Intent.CategoryDefault, Intent.CategoryBrowsable })]
 
     [IntentFilter(/* Google LogIn */
        new[] { Intent.ActionView },
-       DataSchemes = new[] { "com.googleusercontent.apps.GOOGLE_CLIENT_ID" },
+       DataSchemes = new[] { "com.googleusercontent.apps.google-client-id" },
        DataPathPrefix = "/oauthcallback",
        Categories = new[] { Intent.CategoryDefault, Intent.CategoryBrowsable })]
 
