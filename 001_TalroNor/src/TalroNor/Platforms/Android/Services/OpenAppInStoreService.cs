@@ -28,9 +28,10 @@ namespace TalroNor.Platforms.Android.Services
             }
             catch (Exception e)
             {
-                // A failed launch, such as when no Play Store is present, is only written to the
-                // console.
+                // A failed launch, such as when no Play Store is present, is written to the
+                // console and reported to the caller.
                 Console.WriteLine(e);
+                return false;
             }
             return true;
 
