@@ -45,6 +45,7 @@ public class GalleryTests(AppFixture app)
 
         // Next: the saved after photos are given another treatment, all of them.
         app.Host.Tap(app.Find("[Next]"));
+        Assert.Contains("camera_icon.png", app.Host.Screen());
         app.Host.Type(app.Find("Select a treatment date:"), Day(-12));
         app.Host.Tap(app.Find("[Done]"));
         app.Host.Tap(app.Find("[VIEW PHOTOS]"));

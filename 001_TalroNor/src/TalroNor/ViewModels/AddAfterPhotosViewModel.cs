@@ -80,6 +80,10 @@ public partial class AddAfterPhotosViewModel : BaseViewModel, IQueryAttributable
                 // Replaces the whole list with the saved "After" photos, discarding anything added
                 // above.
                 PhotoList = new ObservableCollection<PhotoDTO>(photos);
+                PhotoList.Add(new PhotoDTO
+                {
+                    Command = new AsyncRelayCommand(TakePhoto),
+                });
 
             }
         }
@@ -249,7 +253,7 @@ public partial class AddAfterPhotosViewModel : BaseViewModel, IQueryAttributable
     public async Task Done()
     {
         // Drops the trailing take-photo tile (the entry without a photo file) so only real photos
-        // are saved; the saved "After" photos are listed without it.
+        // are saved.
         if (PhotoList.LastOrDefault()?.Name == null && PhotoList.Count > 0)
             PhotoList.RemoveAt(PhotoList.Count - 1);
         await SavePhotosToDisk();
