@@ -199,6 +199,11 @@ namespace TalroNor.Views
 				Margin = new Thickness(0, 0, 0, 40),
 				RowSpacing = 0,
 				ColumnSpacing = 40,
+				RowDefinitions = new RowDefinitionCollection
+				{
+					new RowDefinition(GridLength.Auto),
+					new RowDefinition(GridLength.Auto)
+				},
 				ColumnDefinitions = new ColumnDefinitionCollection
 				{
 					new ColumnDefinition(GridLength.Star),
@@ -218,6 +223,7 @@ namespace TalroNor.Views
 
 			var startDateGrid = new Grid();
 			Grid.SetColumn(startDateGrid, 0);
+			Grid.SetRow(startDateGrid, 1);
 			var startDateTapGesture = new TapGestureRecognizer();
 			startDateTapGesture.Tapped += OnStartDateCalendarTapped;
 			startDateGrid.GestureRecognizers.Add(startDateTapGesture);
@@ -273,6 +279,7 @@ namespace TalroNor.Views
 
 			var endDateGrid = new Grid();
 			Grid.SetColumn(endDateGrid, 1);
+			Grid.SetRow(endDateGrid, 1);
 			var endDateTapGesture = new TapGestureRecognizer();
 			endDateTapGesture.Tapped += OnEndDateCalendarTapped;
 			endDateGrid.GestureRecognizers.Add(endDateTapGesture);
