@@ -45,7 +45,7 @@ public partial class __Type585C3BD12C78BF54 : global::Microsoft.Maui.Controls.Re
 			};
 			Grid.SetRow(menuImage, 0);
 			Grid.SetColumn(menuImage, 0);
-			Grid.SetColumnSpan(menuImage, 0);
+			Grid.SetColumnSpan(menuImage, 1);
 			var menuTap = new TapGestureRecognizer();
 			menuTap.SetBinding(TapGestureRecognizer.CommandProperty, new Binding("OpenHamburgerMenuCommand"));
 			menuImage.GestureRecognizers.Add(menuTap);
