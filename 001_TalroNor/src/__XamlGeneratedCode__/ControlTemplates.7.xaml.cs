@@ -61,11 +61,11 @@ namespace __XamlGeneratedCode__ {
                 // TargetName "check" resolves from here.
                 frame.SetValue(VisualStateManager.VisualStateGroupsProperty, groups);
 
-                // The first column is fixed at 20 to match the indicator, and the second sizes to
-                // the option's content.
+                // The first column is fixed at 20 to match the indicator, and the second takes
+                // the remaining width for the option's content.
                 layout.ColumnDefinitions = new ColumnDefinitionCollection {
                     new ColumnDefinition(new GridLength(20)),
-                    new ColumnDefinition(GridLength.Auto)
+                    new ColumnDefinition(GridLength.Star)
                 };
 
                 Grid.SetColumn(indicator, 0);

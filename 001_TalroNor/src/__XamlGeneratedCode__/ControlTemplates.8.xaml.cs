@@ -52,11 +52,11 @@ public partial class __Type585C3BD12C78BF54 : global::Microsoft.Maui.Controls.Re
                 stateGroups.Add(checkedStates);
                 frame.SetValue(VisualStateManager.VisualStateGroupsProperty, stateGroups);
 
-                // The fixed 20 matches the indicator's 20x20 size, and Auto sizes the content
-                // column to the presented content.
+                // The fixed 20 matches the indicator's 20x20 size, and Star gives the content
+                // column the remaining width.
                 layout.ColumnDefinitions = new ColumnDefinitionCollection(
                     new ColumnDefinition(new GridLength(20d)),
-                    new ColumnDefinition(GridLength.Auto));
+                    new ColumnDefinition(GridLength.Star));
 
                 Grid.SetColumn(indicator, 0);
                 indicator.WidthRequest = 20d;
