@@ -45,7 +45,7 @@ namespace __XamlGeneratedCode__
                 };
                 Grid.SetRow(menuImage, 0);
                 Grid.SetColumn(menuImage, 0);
-                Grid.SetColumnSpan(menuImage, 0);
+                Grid.SetColumnSpan(menuImage, 1);
                 menuImage.Source = ImageSource.FromFile("menu_icon.png");
                 menuImage.HeightRequest = 30.0;
                 menuImage.WidthRequest = 30.0;
