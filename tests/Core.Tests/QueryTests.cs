@@ -42,6 +42,7 @@ public class QueryTests
     [Theory]
     [InlineData("jane@example.com", "CNS:jane@example.com")]
     [InlineData("CNS:jane@example.com", "CNS:jane@example.com")]
+    [InlineData("cns.smith@example.com", "CNS:cns.smith@example.com")]
     [InlineData("Admin", "Admin")]
     public void UserNameGetsCnsPrefix(string email, string userName)
     {

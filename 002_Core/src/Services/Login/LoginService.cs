@@ -168,7 +168,7 @@ namespace Core.Services.Login
 
         private string ValidateCNS(string email)
         {
-            if (email.ToLower() != "admin" && !email.ToLower().StartsWith("cns"))
+            if (email.ToLower() != "admin" && !email.ToLower().StartsWith("cns:"))
             {
                 email = "CNS:" + email;
             }
