@@ -30,7 +30,7 @@ namespace Core.Services.Rest
             try
             {
                 HttpClientHandler handler = new HttpClientHandler();
-                using HttpClient client = new HttpClient(handler, false);
+                using HttpClient client = new HttpClient(handler, true);
                 
                 string requestUri = $"{Endpoints.BASE_URL}{requestEndpoint}";
                 
@@ -57,7 +57,7 @@ namespace Core.Services.Rest
             try
             {
                 HttpClientHandler handler = new HttpClientHandler();
-                using HttpClient client = new HttpClient(handler, false);
+                using HttpClient client = new HttpClient(handler, true);
                 
                 string requestUri = $"{Endpoints.BASE_URL}{requestEndpoint}";
                 
@@ -86,7 +86,7 @@ namespace Core.Services.Rest
             try
             {
                 HttpClientHandler handler = new HttpClientHandler();
-                using HttpClient client = new HttpClient(handler, false);
+                using HttpClient client = new HttpClient(handler, true);
                 
                 string requestUri = $"{Endpoints.BASE_URL}{requestEndpoint}";
                 
@@ -123,7 +123,7 @@ namespace Core.Services.Rest
             try
             {
                 HttpClientHandler handler = new HttpClientHandler();
-                using HttpClient client = new HttpClient(handler, false);
+                using HttpClient client = new HttpClient(handler, true);
                 
                 string requestUri = $"{requestEndpoint}";
                 
@@ -262,7 +262,7 @@ namespace Core.Services.Rest
             try
             {
                 HttpClientHandler handler = new HttpClientHandler();
-                using HttpClient client = new HttpClient(handler, false);
+                using HttpClient client = new HttpClient(handler, true);
                 // This is the only JSON call that sends an explicit Accept: application/json
                 // header.
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
@@ -304,7 +304,7 @@ namespace Core.Services.Rest
             try
             {
                 HttpClientHandler handler = new HttpClientHandler();
-                using HttpClient client = new HttpClient(handler, false);
+                using HttpClient client = new HttpClient(handler, true);
                 
                 string requestUri = $"{requestEndpoint}";
                 requestUri += await FormQueryString(queries);
@@ -333,7 +333,7 @@ namespace Core.Services.Rest
             try
             {
                 HttpClientHandler handler = new HttpClientHandler();
-                using HttpClient client = new HttpClient(handler, false);
+                using HttpClient client = new HttpClient(handler, true);
 
                 string requestUri = $"{Endpoints.BASE_URL}{requestEndpoint}";
 
@@ -363,7 +363,7 @@ namespace Core.Services.Rest
             try
             {
                 HttpClientHandler handler = new HttpClientHandler();
-                using HttpClient client = new HttpClient(handler, false);
+                using HttpClient client = new HttpClient(handler, true);
                 
                 string requestUri = $"{Endpoints.BASE_URL}{requestEndpoint}";
                 requestUri += await FormQueryString(queries);
