@@ -17,7 +17,7 @@ public partial class App : Application
         Resources.MergedDictionaries.Add(LoadDictionary("Entries.xaml"));
         Resources.MergedDictionaries.Add(LoadDictionary("Checkboxes.xaml"));
         Resources.MergedDictionaries.Add(new Resources.Commons.Converters());
-        Resources.MergedDictionaries.Add(new __XamlGeneratedCode__.__Type585C3BD12C78BF54());
+        Resources.MergedDictionaries.Add(new __XamlGeneratedCode__.ControlTemplates());
     }
 
     protected override Window CreateWindow(IActivationState activationState) => new Window(new AppShell(_services));

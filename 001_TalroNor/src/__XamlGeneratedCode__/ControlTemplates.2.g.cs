@@ -1,7 +1,7 @@
 namespace __XamlGeneratedCode__ {
     
     
-    public partial class __Type585C3BD12C78BF54 : global::Microsoft.Maui.Controls.ResourceDictionary {
+    public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary {
         
         private sealed partial class NavigationBarBuilder {
             

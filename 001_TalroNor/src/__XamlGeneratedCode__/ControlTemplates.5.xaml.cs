@@ -7,7 +7,7 @@ using Microsoft.Maui.Devices;
 
 namespace __XamlGeneratedCode__
 {
-    public partial class __Type585C3BD12C78BF54 : ResourceDictionary
+    public partial class ControlTemplates : ResourceDictionary
     {
         private sealed partial class ControlTemplateBuilder
         {

@@ -6,7 +6,7 @@ namespace __XamlGeneratedCode__ {
     using Microsoft.Maui.Controls.Shapes;
     using CommunityToolkit.Maui.Behaviors;
 
-    public partial class __Type585C3BD12C78BF54 : Microsoft.Maui.Controls.ResourceDictionary {
+    public partial class ControlTemplates : Microsoft.Maui.Controls.ResourceDictionary {
 
         private sealed partial class CheckboxTemplateScope {
 
@@ -130,7 +130,7 @@ namespace __XamlGeneratedCode__ {
 
         private sealed partial class CheckTemplateClosure {
             internal object[] parentValues;
-            internal __Type585C3BD12C78BF54 root;
+            internal ControlTemplates root;
             internal NameScope _scope0;
             internal NameScope _scope1;
             internal NameScope _scope2;

@@ -7,7 +7,7 @@ using global::Microsoft.Maui.Controls.Shapes;
 
 using global::CommunityToolkit.Maui.Behaviors;
 
-public partial class __Type585C3BD12C78BF54 : global::Microsoft.Maui.Controls.ResourceDictionary {
+public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary {
 
         private sealed partial class CheckTemplateClosure
         {
@@ -113,7 +113,7 @@ public partial class __Type585C3BD12C78BF54 : global::Microsoft.Maui.Controls.Re
         private sealed partial class PageWithIsiTemplateLoader
         {
             internal object[] parentValues;
-            internal __Type585C3BD12C78BF54 root;
+            internal ControlTemplates root;
             internal NameScope _scope0;
             internal NameScope _scope1;
             internal NameScope _scope2;

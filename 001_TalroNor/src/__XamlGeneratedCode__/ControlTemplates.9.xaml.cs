@@ -5,15 +5,15 @@ using Microsoft.Maui.Controls.Internals;
 
 namespace __XamlGeneratedCode__;
 
-public partial class __Type585C3BD12C78BF54 : global::Microsoft.Maui.Controls.ResourceDictionary
+public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
 {
-    public __Type585C3BD12C78BF54() => InitializeComponent();
+    public ControlTemplates() => InitializeComponent();
 
     /// <summary>What InitializeComponent hands every template loader: the scopes, parent values and root dictionary.</summary>
     private abstract class TemplateLoaderFields
     {
         internal object[] parentValues;
-        internal __Type585C3BD12C78BF54 root;
+        internal ControlTemplates root;
         internal NameScope _scope0, _scope1, _scope2, _scope3, _scope4, _scope5, _scope6, _scope7, _scope8, _scope9,
             _scope10, _scope11, _scope12, _scope13, _scope14, _scope15, _scope16, _scope17, _scope18, _scope19,
             _scope20, _scope21, _scope22, _scope23, _scope24, _scope25, _scope26, _scope27, _scope28, _scope29,

@@ -3,7 +3,7 @@ using Microsoft.Maui.Controls.Internals;
 
 namespace __XamlGeneratedCode__ {
     // Resources/Templates/ControlTemplates.xaml
-    public partial class __Type585C3BD12C78BF54 : global::Microsoft.Maui.Controls.ResourceDictionary {
+    public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary {
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Maui.Controls.SourceGen", "1.0.0.0")]
         private void InitializeComponent() {
             NameScope nameScope = new NameScope();

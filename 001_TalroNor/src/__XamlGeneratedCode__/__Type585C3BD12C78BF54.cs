@@ -5,7 +5,7 @@ using Microsoft.Maui.Graphics;
 
 namespace __XamlGeneratedCode__
 {
-    public partial class __Type585C3BD12C78BF54 : ResourceDictionary
+    public partial class ControlTemplates : ResourceDictionary
     {
         private sealed partial class ProfileCardBuilder
         {
