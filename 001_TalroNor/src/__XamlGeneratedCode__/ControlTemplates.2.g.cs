@@ -3,7 +3,7 @@ namespace __XamlGeneratedCode__ {
     
     public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary {
         
-        private sealed partial class NavigationBarBuilder {
+        private sealed partial class RewardsNavTabBarTemplateLoader {
             
             internal object LoadDataTemplate() {
                 global::Microsoft.Maui.Controls.Grid grid1;

@@ -1,6 +1,6 @@
 namespace __XamlGeneratedCode__ {
     public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary {
-        private sealed partial class NavigationBarFactory {
+        private sealed partial class BottomNavBarTemplateLoader {
             internal object LoadDataTemplate() {
                 global::Microsoft.Maui.Controls.Grid grid = new global::Microsoft.Maui.Controls.Grid();
                 // Takes the BindingContext from the control using this template, so the tab

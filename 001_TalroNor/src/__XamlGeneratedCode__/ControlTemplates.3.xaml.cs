@@ -7,7 +7,7 @@ namespace __XamlGeneratedCode__;
 
 public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
 {
-	private sealed partial class ProfileHeaderLoader
+	private sealed partial class CenteredProfilePictureBarTemplateLoader
 	{
 		internal object LoadDataTemplate()
 		{

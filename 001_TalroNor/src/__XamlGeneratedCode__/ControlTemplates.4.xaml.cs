@@ -9,7 +9,7 @@ using Microsoft.Maui.Graphics.Converters;
 namespace __XamlGeneratedCode__;
 public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
 {
-	private sealed partial class DataTemplateLoader
+	private sealed partial class ProfilePagePictureBarTemplateLoader
 	{
 		internal object LoadDataTemplate()
 		{

@@ -9,7 +9,7 @@ namespace __XamlGeneratedCode__
 {
     public partial class ControlTemplates : ResourceDictionary
     {
-        private sealed partial class ControlTemplateBuilder
+        private sealed partial class OffersNavTabBarTemplateLoader
         {
             internal object LoadDataTemplate()
             {

@@ -8,7 +8,7 @@ namespace __XamlGeneratedCode__ {
 
     public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary {
 
-        private sealed partial class DataTemplateBuilder2 {
+        private sealed partial class GalleryNavTabBarTemplateLoader {
 
             internal object LoadDataTemplate() {
                 // Rows hold, in order, the top bar, the content, the safety panel and the tabs.

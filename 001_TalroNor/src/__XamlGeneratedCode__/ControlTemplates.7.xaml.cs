@@ -8,7 +8,7 @@ namespace __XamlGeneratedCode__ {
 
     public partial class ControlTemplates : Microsoft.Maui.Controls.ResourceDictionary {
 
-        private sealed partial class CheckboxTemplateScope {
+        private sealed partial class RadioButtonTemplateLoader {
 
             internal object LoadDataTemplate() {
                 Frame frame = new Frame();
@@ -128,7 +128,7 @@ namespace __XamlGeneratedCode__ {
             }
         }
 
-        private sealed partial class CheckTemplateClosure {
+        private sealed partial class DisabledRadioButtonTemplateLoader {
             internal object[] parentValues;
             internal ControlTemplates root;
             internal NameScope _scope0;
@@ -183,7 +183,7 @@ namespace __XamlGeneratedCode__ {
             internal NameScope _scope49;
             internal NameScope _scope50;
 
-            public CheckTemplateClosure() {
+            public DisabledRadioButtonTemplateLoader() {
             }
         }
     }

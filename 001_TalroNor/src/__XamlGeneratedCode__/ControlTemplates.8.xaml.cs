@@ -9,7 +9,7 @@ using global::CommunityToolkit.Maui.Behaviors;
 
 public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary {
 
-        private sealed partial class CheckTemplateClosure
+        private sealed partial class DisabledRadioButtonTemplateLoader
         {
             /// <summary>
             /// Builds one instance of the option template: a transparent frame holding a 20-wide

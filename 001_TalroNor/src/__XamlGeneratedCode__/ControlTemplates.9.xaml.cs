@@ -66,17 +66,17 @@ public partial class ControlTemplates : global::Microsoft.Maui.Controls.Resource
         }
     }
 
-    private sealed partial class DataTemplateBuilder : TemplateLoaderFields { }
-    private sealed partial class NavigationBarTemplate : TemplateLoaderFields { }
-    private sealed partial class NavigationBarFactory : TemplateLoaderFields { }
-    private sealed partial class ProfileCardBuilder : TemplateLoaderFields { }
-    private sealed partial class ProfileHeaderLoader : TemplateLoaderFields { }
-    private sealed partial class DataTemplateLoader : TemplateLoaderFields { }
-    private sealed partial class ControlTemplateBuilder : TemplateLoaderFields { }
-    private sealed partial class NavigationBarBuilder : TemplateLoaderFields { }
-    private sealed partial class TemplateLoader : TemplateLoaderFields { }
-    private sealed partial class DataTemplateBuilder2 : TemplateLoaderFields { }
-    private sealed partial class CheckboxTemplateScope : TemplateLoaderFields { }
+    private sealed partial class StickyIsiTemplateLoader : TemplateLoaderFields { }
+    private sealed partial class AllUnselectedBottomNavBarTemplateLoader : TemplateLoaderFields { }
+    private sealed partial class BottomNavBarTemplateLoader : TemplateLoaderFields { }
+    private sealed partial class HomeProfilePictureBarTemplateLoader : TemplateLoaderFields { }
+    private sealed partial class CenteredProfilePictureBarTemplateLoader : TemplateLoaderFields { }
+    private sealed partial class ProfilePagePictureBarTemplateLoader : TemplateLoaderFields { }
+    private sealed partial class OffersNavTabBarTemplateLoader : TemplateLoaderFields { }
+    private sealed partial class RewardsNavTabBarTemplateLoader : TemplateLoaderFields { }
+    private sealed partial class SpecialistNavTabBarTemplateLoader : TemplateLoaderFields { }
+    private sealed partial class GalleryNavTabBarTemplateLoader : TemplateLoaderFields { }
+    private sealed partial class RadioButtonTemplateLoader : TemplateLoaderFields { }
     private sealed partial class ActivitySummaryPageTemplateLoader : TemplateLoaderFields { }
 
     /// <summary>The practice-location row of the profile headers: what the using view puts in it.</summary>

@@ -9,7 +9,7 @@ namespace __XamlGeneratedCode__ {
             NameScope nameScope = new NameScope();
 
             ControlTemplate stickyIsiTemplate = new ControlTemplate();
-            DataTemplateBuilder stickyIsiLoader = new DataTemplateBuilder {
+            StickyIsiTemplateLoader stickyIsiLoader = new StickyIsiTemplateLoader {
                 _scope0 = nameScope, _scope1 = nameScope, _scope2 = nameScope, _scope3 = nameScope, _scope4 = nameScope, _scope5 = nameScope,
                 _scope6 = nameScope, _scope7 = nameScope, _scope8 = nameScope, _scope9 = nameScope, _scope10 = nameScope, _scope11 = nameScope,
                 _scope12 = nameScope, _scope13 = nameScope, _scope14 = nameScope, _scope15 = nameScope, _scope16 = nameScope, _scope17 = nameScope,
@@ -26,7 +26,7 @@ namespace __XamlGeneratedCode__ {
             Add("StickyISIControlTemplate", stickyIsiTemplate);
 
             ControlTemplate allUnselectedBottomNavBarTemplate = new ControlTemplate();
-            NavigationBarTemplate allUnselectedBottomNavBarLoader = new NavigationBarTemplate {
+            AllUnselectedBottomNavBarTemplateLoader allUnselectedBottomNavBarLoader = new AllUnselectedBottomNavBarTemplateLoader {
                 _scope0 = nameScope, _scope1 = nameScope, _scope2 = nameScope, _scope3 = nameScope, _scope4 = nameScope, _scope5 = nameScope,
                 _scope6 = nameScope, _scope7 = nameScope, _scope8 = nameScope, _scope9 = nameScope, _scope10 = nameScope, _scope11 = nameScope,
                 _scope12 = nameScope, _scope13 = nameScope, _scope14 = nameScope, _scope15 = nameScope, _scope16 = nameScope, _scope17 = nameScope,
@@ -43,7 +43,7 @@ namespace __XamlGeneratedCode__ {
             Add("AllUnselectedBottomNavBarControlTemplate", allUnselectedBottomNavBarTemplate);
 
             ControlTemplate bottomNavBarTemplate = new ControlTemplate();
-            NavigationBarFactory bottomNavBarLoader = new NavigationBarFactory {
+            BottomNavBarTemplateLoader bottomNavBarLoader = new BottomNavBarTemplateLoader {
                 _scope0 = nameScope, _scope1 = nameScope, _scope2 = nameScope, _scope3 = nameScope, _scope4 = nameScope, _scope5 = nameScope,
                 _scope6 = nameScope, _scope7 = nameScope, _scope8 = nameScope, _scope9 = nameScope, _scope10 = nameScope, _scope11 = nameScope,
                 _scope12 = nameScope, _scope13 = nameScope, _scope14 = nameScope, _scope15 = nameScope, _scope16 = nameScope, _scope17 = nameScope,
@@ -77,7 +77,7 @@ namespace __XamlGeneratedCode__ {
             Add("PracticeLocationControlTemplate", practiceLocationTemplate);
 
             ControlTemplate homeProfilePictureBarTemplate = new ControlTemplate();
-            ProfileCardBuilder homeProfilePictureBarLoader = new ProfileCardBuilder {
+            HomeProfilePictureBarTemplateLoader homeProfilePictureBarLoader = new HomeProfilePictureBarTemplateLoader {
                 _scope0 = nameScope, _scope1 = nameScope, _scope2 = nameScope, _scope3 = nameScope, _scope4 = nameScope, _scope5 = nameScope,
                 _scope6 = nameScope, _scope7 = nameScope, _scope8 = nameScope, _scope9 = nameScope, _scope10 = nameScope, _scope11 = nameScope,
                 _scope12 = nameScope, _scope13 = nameScope, _scope14 = nameScope, _scope15 = nameScope, _scope16 = nameScope, _scope17 = nameScope,
@@ -94,7 +94,7 @@ namespace __XamlGeneratedCode__ {
             Add("HomeProfilePictureBarControlTemplate", homeProfilePictureBarTemplate);
 
             ControlTemplate centeredProfilePictureBarTemplate = new ControlTemplate();
-            ProfileHeaderLoader centeredProfilePictureBarLoader = new ProfileHeaderLoader {
+            CenteredProfilePictureBarTemplateLoader centeredProfilePictureBarLoader = new CenteredProfilePictureBarTemplateLoader {
                 _scope0 = nameScope, _scope1 = nameScope, _scope2 = nameScope, _scope3 = nameScope, _scope4 = nameScope, _scope5 = nameScope,
                 _scope6 = nameScope, _scope7 = nameScope, _scope8 = nameScope, _scope9 = nameScope, _scope10 = nameScope, _scope11 = nameScope,
                 _scope12 = nameScope, _scope13 = nameScope, _scope14 = nameScope, _scope15 = nameScope, _scope16 = nameScope, _scope17 = nameScope,
@@ -111,7 +111,7 @@ namespace __XamlGeneratedCode__ {
             Add("CenteredProfilePictureBarControlTemplate", centeredProfilePictureBarTemplate);
 
             ControlTemplate profilePagePictureBarTemplate = new ControlTemplate();
-            DataTemplateLoader profilePagePictureBarLoader = new DataTemplateLoader {
+            ProfilePagePictureBarTemplateLoader profilePagePictureBarLoader = new ProfilePagePictureBarTemplateLoader {
                 _scope0 = nameScope, _scope1 = nameScope, _scope2 = nameScope, _scope3 = nameScope, _scope4 = nameScope, _scope5 = nameScope,
                 _scope6 = nameScope, _scope7 = nameScope, _scope8 = nameScope, _scope9 = nameScope, _scope10 = nameScope, _scope11 = nameScope,
                 _scope12 = nameScope, _scope13 = nameScope, _scope14 = nameScope, _scope15 = nameScope, _scope16 = nameScope, _scope17 = nameScope,
@@ -162,7 +162,7 @@ namespace __XamlGeneratedCode__ {
             Add("HomeNavTabBarControlTemplate", homeNavTabBarTemplate);
 
             ControlTemplate offersNavTabBarTemplate = new ControlTemplate();
-            ControlTemplateBuilder offersNavTabBarLoader = new ControlTemplateBuilder {
+            OffersNavTabBarTemplateLoader offersNavTabBarLoader = new OffersNavTabBarTemplateLoader {
                 _scope0 = nameScope, _scope1 = nameScope, _scope2 = nameScope, _scope3 = nameScope, _scope4 = nameScope, _scope5 = nameScope,
                 _scope6 = nameScope, _scope7 = nameScope, _scope8 = nameScope, _scope9 = nameScope, _scope10 = nameScope, _scope11 = nameScope,
                 _scope12 = nameScope, _scope13 = nameScope, _scope14 = nameScope, _scope15 = nameScope, _scope16 = nameScope, _scope17 = nameScope,
@@ -179,7 +179,7 @@ namespace __XamlGeneratedCode__ {
             Add("OffersNavTabBarControlTemplate", offersNavTabBarTemplate);
 
             ControlTemplate rewardsNavTabBarTemplate = new ControlTemplate();
-            NavigationBarBuilder rewardsNavTabBarLoader = new NavigationBarBuilder {
+            RewardsNavTabBarTemplateLoader rewardsNavTabBarLoader = new RewardsNavTabBarTemplateLoader {
                 _scope0 = nameScope, _scope1 = nameScope, _scope2 = nameScope, _scope3 = nameScope, _scope4 = nameScope, _scope5 = nameScope,
                 _scope6 = nameScope, _scope7 = nameScope, _scope8 = nameScope, _scope9 = nameScope, _scope10 = nameScope, _scope11 = nameScope,
                 _scope12 = nameScope, _scope13 = nameScope, _scope14 = nameScope, _scope15 = nameScope, _scope16 = nameScope, _scope17 = nameScope,
@@ -196,7 +196,7 @@ namespace __XamlGeneratedCode__ {
             Add("RewardsNavTabBarControlTemplate", rewardsNavTabBarTemplate);
 
             ControlTemplate specialistNavTabBarTemplate = new ControlTemplate();
-            TemplateLoader specialistNavTabBarLoader = new TemplateLoader {
+            SpecialistNavTabBarTemplateLoader specialistNavTabBarLoader = new SpecialistNavTabBarTemplateLoader {
                 _scope0 = nameScope, _scope1 = nameScope, _scope2 = nameScope, _scope3 = nameScope, _scope4 = nameScope, _scope5 = nameScope,
                 _scope6 = nameScope, _scope7 = nameScope, _scope8 = nameScope, _scope9 = nameScope, _scope10 = nameScope, _scope11 = nameScope,
                 _scope12 = nameScope, _scope13 = nameScope, _scope14 = nameScope, _scope15 = nameScope, _scope16 = nameScope, _scope17 = nameScope,
@@ -213,7 +213,7 @@ namespace __XamlGeneratedCode__ {
             Add("SpecialistNavTabBarControlTemplate", specialistNavTabBarTemplate);
 
             ControlTemplate galleryNavTabBarTemplate = new ControlTemplate();
-            DataTemplateBuilder2 galleryNavTabBarLoader = new DataTemplateBuilder2 {
+            GalleryNavTabBarTemplateLoader galleryNavTabBarLoader = new GalleryNavTabBarTemplateLoader {
                 _scope0 = nameScope, _scope1 = nameScope, _scope2 = nameScope, _scope3 = nameScope, _scope4 = nameScope, _scope5 = nameScope,
                 _scope6 = nameScope, _scope7 = nameScope, _scope8 = nameScope, _scope9 = nameScope, _scope10 = nameScope, _scope11 = nameScope,
                 _scope12 = nameScope, _scope13 = nameScope, _scope14 = nameScope, _scope15 = nameScope, _scope16 = nameScope, _scope17 = nameScope,
@@ -349,7 +349,7 @@ namespace __XamlGeneratedCode__ {
             Add("InboxPageControlTemplate", inboxPageTemplate);
 
             ControlTemplate radioButtonTemplate = new ControlTemplate();
-            CheckboxTemplateScope radioButtonLoader = new CheckboxTemplateScope {
+            RadioButtonTemplateLoader radioButtonLoader = new RadioButtonTemplateLoader {
                 _scope0 = nameScope, _scope1 = nameScope, _scope2 = nameScope, _scope3 = nameScope, _scope4 = nameScope, _scope5 = nameScope,
                 _scope6 = nameScope, _scope7 = nameScope, _scope8 = nameScope, _scope9 = nameScope, _scope10 = nameScope, _scope11 = nameScope,
                 _scope12 = nameScope, _scope13 = nameScope, _scope14 = nameScope, _scope15 = nameScope, _scope16 = nameScope, _scope17 = nameScope,
@@ -366,7 +366,7 @@ namespace __XamlGeneratedCode__ {
             Add("RadioButtonTemplate", radioButtonTemplate);
 
             ControlTemplate disabledRadioButtonTemplate = new ControlTemplate();
-            CheckTemplateClosure disabledRadioButtonLoader = new CheckTemplateClosure {
+            DisabledRadioButtonTemplateLoader disabledRadioButtonLoader = new DisabledRadioButtonTemplateLoader {
                 _scope0 = nameScope, _scope1 = nameScope, _scope2 = nameScope, _scope3 = nameScope, _scope4 = nameScope, _scope5 = nameScope,
                 _scope6 = nameScope, _scope7 = nameScope, _scope8 = nameScope, _scope9 = nameScope, _scope10 = nameScope, _scope11 = nameScope,
                 _scope12 = nameScope, _scope13 = nameScope, _scope14 = nameScope, _scope15 = nameScope, _scope16 = nameScope, _scope17 = nameScope,

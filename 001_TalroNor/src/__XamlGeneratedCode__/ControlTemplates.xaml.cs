@@ -7,7 +7,7 @@ namespace __XamlGeneratedCode__
 {
     public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
     {
-        private sealed partial class DataTemplateBuilder
+        private sealed partial class StickyIsiTemplateLoader
         {
             /// <summary>
             /// Builds one safety-information banner per call, so each templated use gets its own

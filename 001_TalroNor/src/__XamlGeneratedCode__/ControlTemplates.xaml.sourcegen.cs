@@ -2,7 +2,7 @@ namespace __XamlGeneratedCode__
 {
     public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
     {
-        private sealed partial class NavigationBarTemplate
+        private sealed partial class AllUnselectedBottomNavBarTemplateLoader
         {
             internal object LoadDataTemplate()
             {

@@ -8,7 +8,7 @@ using Microsoft.Maui.Controls.Internals;
 namespace __XamlGeneratedCode__ {
     public partial class ControlTemplates : global::Microsoft.Maui.Controls.ResourceDictionary {
         
-        private sealed partial class TemplateLoader {
+        private sealed partial class SpecialistNavTabBarTemplateLoader {
 
         	internal object LoadDataTemplate() {
         		Grid templateGrid = new Grid();

@@ -7,7 +7,7 @@ namespace __XamlGeneratedCode__
 {
     public partial class ControlTemplates : ResourceDictionary
     {
-        private sealed partial class ProfileCardBuilder
+        private sealed partial class HomeProfilePictureBarTemplateLoader
         {
             internal object LoadDataTemplate()
             {

@@ -18,7 +18,7 @@ using RadioButton = InputKit.Shared.Controls.RadioButton;
 
 public partial class MoreAboutMeSection : ContentView
 {
-    private sealed partial class DataTemplateBuilder
+    private sealed partial class Section1TemplateScope
     {
         // Builds a yes/no question row bound to an AttributeDTO item.
         internal object LoadDataTemplate()

@@ -13,7 +13,7 @@ public partial class MoreAboutMeSection : ContentView
         InitializeComponent();
     }
 
-    private sealed partial class DataTemplateBuilder
+    private sealed partial class Section1TemplateScope
     {
         internal NameScope _scope0;
         internal object[] parentValues;

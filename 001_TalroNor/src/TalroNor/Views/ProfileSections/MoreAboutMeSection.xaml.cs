@@ -52,7 +52,7 @@ public partial class MoreAboutMeSection : ContentView
         var section1List = new VerticalStackLayout();
         section1List.SetBinding(BindableLayout.ItemsSourceProperty, new Binding("Section1QuestionsList"));
         var section1Template = new DataTemplate();
-        section1Template.LoadTemplate = new MoreAboutMeSection.DataTemplateBuilder
+        section1Template.LoadTemplate = new MoreAboutMeSection.Section1TemplateScope
         {
             _scope0 = nameScope,
             parentValues = [section1Template, section1List, layout, this],
