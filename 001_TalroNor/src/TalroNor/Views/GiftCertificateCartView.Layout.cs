@@ -7,7 +7,7 @@ namespace TalroNor.Views;
 
 public partial class GiftCertificateCartView : ContentView
 {
-#if false // the same constructor stands in GiftCertificateCartView.xaml.cs, which is the one built
+#if false // the same constructor stands in GiftCertificateCartView.cs, which is the one built
     public GiftCertificateCartView()
     {
         InitializeComponent();
