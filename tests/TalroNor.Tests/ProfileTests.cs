@@ -5,7 +5,7 @@ using Xunit;
 
 namespace TalroNor.Tests;
 
-/// <summary>Profile, offers, safety information, bottom-bar navigation and the welcome promotion (jobs 16-17).</summary>
+/// <summary>Profile, offers, safety information, bottom-bar navigation and the welcome promotion.</summary>
 [Collection("app")]
 public class ProfileTests(AppFixture app)
 {

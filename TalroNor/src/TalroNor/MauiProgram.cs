@@ -66,14 +66,14 @@ public static class MauiProgram
         builder.Services.AddTransient<CreatePasswordViewModel>();
         builder.Services.AddTransient<ResetPasswordPage>();
         builder.Services.AddTransient<ResetPasswordViewModel>();
-        // Earn points, find a specialist and the favourite, survey history (jobs 12-14)
+        // Earn points, find a specialist and the favourite, survey history
         builder.Services.AddTransient<EarnPointsPage>();
         builder.Services.AddTransient<EarnPointsViewModel>();
         builder.Services.AddTransient<MySpecialistPage>();
         builder.Services.AddTransient<ScannerPageViewModel>();
         builder.Services.AddTransient<SurveyHistoryPage>();
         builder.Services.AddTransient<SurveyHistoryViewModel>();
-        // Home, rewards, certificates, gift-certificate cart, activity summary (issue 6)
+        // Home, rewards, certificates, gift-certificate cart, activity summary
         builder.Services.AddTransient<HomePage>();
         builder.Services.AddTransient<HomeViewModel>();
         builder.Services.AddTransient<RewardsPage>();
@@ -94,7 +94,7 @@ public static class MauiProgram
         builder.Services.AddTransient<CreateBeforeAndAfterPhotosPage>();
         builder.Services.AddTransient<CreateBeforeAndAfterPhotosViewModel>();
 
-        // Profile, offers, safety information, welcome promotion (jobs 16-17)
+        // Profile, offers, safety information, welcome promotion
         builder.Services.AddTransient<ProfileVerificationPage>();
         builder.Services.AddTransient<ProfileVerificationViewModel>();
         builder.Services.AddTransient<ProfilePage>();
