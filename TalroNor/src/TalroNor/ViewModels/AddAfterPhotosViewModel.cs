@@ -225,19 +225,19 @@ public partial class AddAfterPhotosViewModel : BaseViewModel, IQueryAttributable
 
         if (activityHeaders?.Items != null)
         {
-            List<HeaderItemDTO> temList = new();
+            List<HeaderItemDTO> treatments = new();
             foreach (HeaderItemDTO item in activityHeaders.Items)
             {
                 // The type match is exact and case-sensitive, so only "TREATMENT" headers are
                 // kept.
                 if (item.Type == "TREATMENT")
                 {
-                    temList.Add(item);
+                    treatments.Add(item);
                 }
             }
             // Assigning a new list raises the change notification; adding to the existing list
             // would not.
-            this.TreatmentsList = new List<HeaderItemDTO>(temList);
+            this.TreatmentsList = new List<HeaderItemDTO>(treatments);
 
             // Pre-selecting the first treatment enables Done through the CanExecute notification
             // on SelectedTreatment.

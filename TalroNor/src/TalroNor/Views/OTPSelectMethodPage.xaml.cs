@@ -8,11 +8,11 @@ public partial class OTPSelectMethodPage : ContentPage
     /// The view model comes from the constructor, so the page must be resolved through dependency
     /// injection.
     /// </summary>
-    public OTPSelectMethodPage(OTPSelectMethodViewModel otpSelectMetohdViewModel)
+    public OTPSelectMethodPage(OTPSelectMethodViewModel otpSelectMethodViewModel)
     {
         // Set before InitializeComponent so XAML bindings resolve against the view model
         // immediately.
-        BindingContext = otpSelectMetohdViewModel;
+        BindingContext = otpSelectMethodViewModel;
 
         InitializeComponent();
     }

@@ -20,14 +20,14 @@ namespace Core.Models.Login.Apple
         /// </summary>
         public static AppleTokenDTO FromParameters(Dictionary<string, string> parameters)
         {
-            var TokenId = JwtToken.Decode(parameters["id_token"]);
+            var idToken = JwtToken.Decode(parameters["id_token"]);
 
             var loginResponse = new AppleTokenDTO()
             {
-                TokenId = TokenId,
-                UserId = TokenId.Subject,
-                Email = TokenId.Payload.ContainsKey("email") ? TokenId.Payload["email"]?.ToString() : null,
-                GivenName = TokenId.Payload.ContainsKey("name") ? TokenId.Payload["name"]?.ToString() : null,
+                TokenId = idToken,
+                UserId = idToken.Subject,
+                Email = idToken.Payload.ContainsKey("email") ? idToken.Payload["email"]?.ToString() : null,
+                GivenName = idToken.Payload.ContainsKey("name") ? idToken.Payload["name"]?.ToString() : null,
                 AccessToken = parameters.ContainsKey("id_token") ? parameters["id_token"] : null,
                 RefreshToken = parameters.ContainsKey("refresh_token") ? parameters["refresh_token"] : null,
             };
@@ -52,7 +52,7 @@ namespace Core.Models.Login.Apple
                 else
                 {
                     // A single word becomes the given name and FamilyName stays null.
-                    loginResponse.GivenName = nameObject.ToString();
+                    loginResponse.GivenName = nameObject;
                 }
 
             }

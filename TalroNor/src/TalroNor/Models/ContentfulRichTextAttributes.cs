@@ -3,11 +3,11 @@ namespace TalroNor.Models
     /// <summary>
     /// Styling for rendered rich text. Colors are kept as strings.
     /// </summary>
-    public class ContentFulRichTextAttributes 
+    public class ContentfulRichTextAttributes 
     {        
         public string SpanTextColor { get; set; }
         public double HeaderCharacterSpacing { get; set; }
-        public string HiperLinkTextColor { get; set; } 
+        public string HyperlinkTextColor { get; set; } 
 
     }
 }
