@@ -134,7 +134,7 @@ namespace __XamlGeneratedCode__
             private object LookupResource(string key)
             {
                 object value;
-                if ((object)root is ResourceDictionary dictionary && dictionary.TryGetValue(key, out value))
+                if (root is ResourceDictionary dictionary && dictionary.TryGetValue(key, out value))
                     return value;
                 var application = Application.Current;
                 if (application != null && application.Resources.TryGetValue(key, out value))

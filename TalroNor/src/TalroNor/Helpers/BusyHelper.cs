@@ -18,24 +18,24 @@ namespace TalroNor.Helpers
 
             // Queued on the current thread's dispatcher, so that thread must have one. Created and
             // disposed on the same thread, the reset is queued after this and runs after it.
-            Dispatcher.GetForCurrentThread().Dispatch(new Action(() =>
+            Dispatcher.GetForCurrentThread().Dispatch(() =>
             {
                 lock (sync)
                 {
                     this.viewModel.IsBusy = showLoading;
                 }
-            }));
+            });
         }
 
         public void Dispose()
         {
-            Dispatcher.GetForCurrentThread().Dispatch(new Action(() =>
+            Dispatcher.GetForCurrentThread().Dispatch(() =>
             {
                 lock (sync)
                 {
                     viewModel.IsBusy = false;
                 }
-            }));
+            });
         }
     }
 }
