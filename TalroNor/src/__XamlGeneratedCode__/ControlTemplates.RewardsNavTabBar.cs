@@ -6,24 +6,24 @@ namespace __XamlGeneratedCode__ {
         private sealed partial class RewardsNavTabBarTemplateLoader {
             
             internal object LoadDataTemplate() {
-                global::Microsoft.Maui.Controls.Grid grid1;
-                grid1 = new global::Microsoft.Maui.Controls.Grid();
-                grid1.SetBinding(global::Microsoft.Maui.Controls.BindableObject.BindingContextProperty, new global::Microsoft.Maui.Controls.Binding("BindingContext", source: global::Microsoft.Maui.Controls.RelativeBindingSource.TemplatedParent));
-                grid1.RowDefinitions = new global::Microsoft.Maui.Controls.RowDefinitionCollection() {
+                global::Microsoft.Maui.Controls.Grid templateGrid;
+                templateGrid = new global::Microsoft.Maui.Controls.Grid();
+                templateGrid.SetBinding(global::Microsoft.Maui.Controls.BindableObject.BindingContextProperty, new global::Microsoft.Maui.Controls.Binding("BindingContext", source: global::Microsoft.Maui.Controls.RelativeBindingSource.TemplatedParent));
+                templateGrid.RowDefinitions = new global::Microsoft.Maui.Controls.RowDefinitionCollection() {
                             new global::Microsoft.Maui.Controls.RowDefinition(global::Microsoft.Maui.GridLength.Auto),
                             new global::Microsoft.Maui.Controls.RowDefinition(global::Microsoft.Maui.GridLength.Star),
                             new global::Microsoft.Maui.Controls.RowDefinition(global::Microsoft.Maui.GridLength.Auto),
                             new global::Microsoft.Maui.Controls.RowDefinition(global::Microsoft.Maui.GridLength.Auto)};
                 if (global::Microsoft.Maui.Devices.DeviceInfo.Platform == global::Microsoft.Maui.Devices.DevicePlatform.iOS)
-                    grid1.Margin = new global::Microsoft.Maui.Thickness(0, 80, 0, 0);
+                    templateGrid.Margin = new global::Microsoft.Maui.Thickness(0, 80, 0, 0);
                 else if (global::Microsoft.Maui.Devices.DeviceInfo.Platform == global::Microsoft.Maui.Devices.DevicePlatform.Android)
-                    grid1.Margin = new global::Microsoft.Maui.Thickness(0, 40, 0, 0);
+                    templateGrid.Margin = new global::Microsoft.Maui.Thickness(0, 40, 0, 0);
 
-                global::Microsoft.Maui.Controls.ContentView contentView;
-                contentView = new global::Microsoft.Maui.Controls.ContentView();
-                global::Microsoft.Maui.Controls.Grid.SetRow(contentView, 0);
-                contentView.SetValue(global::Microsoft.Maui.Controls.TemplatedView.ControlTemplateProperty, FindResource("CenteredProfilePictureBarControlTemplate"));
-                grid1.Children.Add(contentView);
+                global::Microsoft.Maui.Controls.ContentView header;
+                header = new global::Microsoft.Maui.Controls.ContentView();
+                global::Microsoft.Maui.Controls.Grid.SetRow(header, 0);
+                header.SetValue(global::Microsoft.Maui.Controls.TemplatedView.ControlTemplateProperty, FindResource("CenteredProfilePictureBarControlTemplate"));
+                templateGrid.Children.Add(header);
 
                 global::Microsoft.Maui.Controls.ScrollView scrollView;
                 scrollView = new global::Microsoft.Maui.Controls.ScrollView();
@@ -33,34 +33,34 @@ namespace __XamlGeneratedCode__ {
                 scrollView.VerticalScrollBarVisibility = global::Microsoft.Maui.ScrollBarVisibility.Never;
                 scrollView.VerticalOptions = global::Microsoft.Maui.Controls.LayoutOptions.FillAndExpand;
                 scrollView.Content = new global::Microsoft.Maui.Controls.ContentPresenter();
-                grid1.Children.Add(scrollView);
+                templateGrid.Children.Add(scrollView);
 
-                global::Microsoft.Maui.Controls.ContentView contentView1;
-                contentView1 = new global::Microsoft.Maui.Controls.ContentView();
-                global::Microsoft.Maui.Controls.Grid.SetRow(contentView1, 2);
-                contentView1.SetValue(global::Microsoft.Maui.Controls.TemplatedView.ControlTemplateProperty, FindResource("StickyISIControlTemplate"));
-                grid1.Children.Add(contentView1);
+                global::Microsoft.Maui.Controls.ContentView stickyIsi;
+                stickyIsi = new global::Microsoft.Maui.Controls.ContentView();
+                global::Microsoft.Maui.Controls.Grid.SetRow(stickyIsi, 2);
+                stickyIsi.SetValue(global::Microsoft.Maui.Controls.TemplatedView.ControlTemplateProperty, FindResource("StickyISIControlTemplate"));
+                templateGrid.Children.Add(stickyIsi);
 
-                global::Microsoft.Maui.Controls.Grid grid;
-                grid = new global::Microsoft.Maui.Controls.Grid();
-                global::Microsoft.Maui.Controls.Grid.SetRow(grid, 3);
-                grid.ColumnDefinitions = new global::Microsoft.Maui.Controls.ColumnDefinitionCollection() {
+                global::Microsoft.Maui.Controls.Grid bottomBar;
+                bottomBar = new global::Microsoft.Maui.Controls.Grid();
+                global::Microsoft.Maui.Controls.Grid.SetRow(bottomBar, 3);
+                bottomBar.ColumnDefinitions = new global::Microsoft.Maui.Controls.ColumnDefinitionCollection() {
                             new global::Microsoft.Maui.Controls.ColumnDefinition(global::Microsoft.Maui.GridLength.Star),
                             new global::Microsoft.Maui.Controls.ColumnDefinition(global::Microsoft.Maui.GridLength.Star),
                             new global::Microsoft.Maui.Controls.ColumnDefinition(global::Microsoft.Maui.GridLength.Star),
                             new global::Microsoft.Maui.Controls.ColumnDefinition(global::Microsoft.Maui.GridLength.Star),
                             new global::Microsoft.Maui.Controls.ColumnDefinition(global::Microsoft.Maui.GridLength.Star)};
-                grid.HeightRequest = 65d;
-                grid.SetValue(global::Microsoft.Maui.Controls.VisualElement.BackgroundColorProperty, FindResource("Nude1"));
+                bottomBar.HeightRequest = 65d;
+                bottomBar.SetValue(global::Microsoft.Maui.Controls.VisualElement.BackgroundColorProperty, FindResource("Nude1"));
 
-                grid.Children.Add(CreateNavigationItem(0, "HomePage", "home_icon.png", global::TalroNor.Resources.Text.TextResources.Home, "PrimaryBlue50", "Gray", "SegmaRegular10"));
-                grid.Children.Add(CreateNavigationItem(1, "OffersPage", "offers_icon.png", global::TalroNor.Resources.Text.TextResources.Offers, "PrimaryBlue50", "Gray", "SegmaRegular10"));
-                grid.Children.Add(CreateNavigationItem(2, "RewardsPage", "rewards_icon.png", global::TalroNor.Resources.Text.TextResources.Rewards, "PrimaryBlue", "PrimaryBlue", "SegmaBold10"));
-                grid.Children.Add(CreateNavigationItem(3, "MySpecialistPage", "specialist_icon.png", global::TalroNor.Resources.Text.TextResources.Specialist, "PrimaryBlue50", "Gray", "SegmaRegular10"));
-                grid.Children.Add(CreateNavigationItem(4, "GalleryPage", "gallery_icon.png", global::TalroNor.Resources.Text.TextResources.Gallery, "PrimaryBlue50", "Gray", "SegmaRegular10"));
+                bottomBar.Children.Add(CreateNavigationItem(0, "HomePage", "home_icon.png", global::TalroNor.Resources.Text.TextResources.Home, "PrimaryBlue50", "Gray", "SegmaRegular10"));
+                bottomBar.Children.Add(CreateNavigationItem(1, "OffersPage", "offers_icon.png", global::TalroNor.Resources.Text.TextResources.Offers, "PrimaryBlue50", "Gray", "SegmaRegular10"));
+                bottomBar.Children.Add(CreateNavigationItem(2, "RewardsPage", "rewards_icon.png", global::TalroNor.Resources.Text.TextResources.Rewards, "PrimaryBlue", "PrimaryBlue", "SegmaBold10"));
+                bottomBar.Children.Add(CreateNavigationItem(3, "MySpecialistPage", "specialist_icon.png", global::TalroNor.Resources.Text.TextResources.Specialist, "PrimaryBlue50", "Gray", "SegmaRegular10"));
+                bottomBar.Children.Add(CreateNavigationItem(4, "GalleryPage", "gallery_icon.png", global::TalroNor.Resources.Text.TextResources.Gallery, "PrimaryBlue50", "Gray", "SegmaRegular10"));
 
-                grid1.Children.Add(grid);
-                return grid1;
+                templateGrid.Children.Add(bottomBar);
+                return templateGrid;
             }
 
             private static global::Microsoft.Maui.Controls.StackLayout CreateNavigationItem(int column, string pageName, string iconFile, string text, string tintColorKey, string textColorKey, string styleKey) {
