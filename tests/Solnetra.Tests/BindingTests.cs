@@ -1,3 +1,5 @@
+using System.Reflection;
+using Android.Runtime;
 using Java.Interop;
 using Solnetra;
 using Solnetra.Badge;
@@ -36,5 +38,19 @@ public class BindingTests
 
         Assert.Equal(typeof(SolnetraException), TypeManager.GetJavaToManagedType("com/solnetra/exception/SolnetraException"));
         Assert.Equal(typeof(SetUserIdException), TypeManager.GetJavaToManagedType("com/solnetra/exception/SetUserIdException"));
+    }
+
+    [Fact]
+    public void EveryCallbackConnectorNamesATypeOfTheBinding()
+    {
+        // The runtime finds each Java callback's handler through the type its connector names, assembly included
+        // (a nested type written with '/').
+        var connectors = typeof(PushNotificationsManager).Assembly.GetTypes()
+            .SelectMany(type => type.GetMembers(BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static))
+            .SelectMany(member => member.GetCustomAttributes<RegisterAttribute>())
+            .Select(register => register.Connector).Where(connector => connector?.Contains(':') == true).ToList();
+
+        Assert.NotEmpty(connectors);
+        Assert.All(connectors, connector => Assert.NotNull(Type.GetType(connector.Split(':', 2)[1].Replace('/', '+'))));
     }
 }
