@@ -30,11 +30,20 @@ public class BindingTests
     }
 
     [Fact]
-    public void TypeRegistrationsResolveEveryBoundExceptionClass()
+    public void TypeRegistrationsAreSortedAndResolveEveryBoundExceptionClass()
     {
         // The runtime calls the binding's generated __TypeRegistrations.RegisterPackages at start.
-        typeof(PushNotificationsManager).Assembly.GetType("Java.Interop.__TypeRegistrations")!
-            .GetMethod("RegisterPackages")!.Invoke(null, null);
+        var registrations = typeof(PushNotificationsManager).Assembly.GetType("Java.Interop.__TypeRegistrations")!;
+        registrations.GetMethod("RegisterPackages")!.Invoke(null, null);
+
+        // Each package's table is searched by halves, so it must stand in ordinal order of its Java names.
+        foreach (var lookup in registrations.GetMethods(BindingFlags.NonPublic | BindingFlags.Static).Where(method => method.Name.StartsWith("lookup_")))
+        {
+            lookup.Invoke(null, new object[] { "" });
+            var table = (string[])registrations.GetField(lookup.Name.Replace("lookup_", "package_").Replace("_package", "_mappings"), BindingFlags.NonPublic | BindingFlags.Static)!.GetValue(null)!;
+            var names = table.Select(entry => entry.Split(':')[0]).ToArray();
+            Assert.Equal(names.Order(StringComparer.Ordinal), names);
+        }
 
         Assert.Equal(typeof(SolnetraException), TypeManager.GetJavaToManagedType("com/solnetra/exception/SolnetraException"));
         Assert.Equal(typeof(SetUserIdException), TypeManager.GetJavaToManagedType("com/solnetra/exception/SetUserIdException"));
